@@ -1041,7 +1041,7 @@ namespace SerialCom
         /// Input status is read before the matrix status, and the matrix refresh redraws every
         /// screen from the reply.
         /// </summary>
-        private void button1_Click_1(object sender, EventArgs e)
+        private void Update_Status_Click(object sender, EventArgs e)
         {
             if (UartIsOpen == false)
             {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Security.Cryptography;
 using ConnectorTool;
-using LVTColorSlider;
 using IPAddressControlLib;
 using System.Drawing;
 using System.Media;

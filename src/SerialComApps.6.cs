@@ -1,4 +1,3 @@
-using ColorSlider;
 using ConnectorTool;
 using IPAddressControlLib;
 using System;
