@@ -1033,6 +1033,7 @@ namespace SerialCom
             updateMatrixMappingGUI();
             updateMatrixAVMuteGUI();
             updateMatrixAudioGUI();
+            updateAudioCopiesGUI();
             updateEdidGUI();
             update_RX_HDCP_GUI(); //process rx hdcp
         }
