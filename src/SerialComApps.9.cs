@@ -348,12 +348,11 @@ namespace SerialCom
             DHCP.Checked = (rxData[6] == 1);
             StaticMode.Checked = (rxData[6] != 1);
             DHCP_UI_Setting(rxData[6] != 1);
-            Array.Copy(rxData, 7, tmp, 0, 4);
-            IPAddress.SetAddressBytes(tmp);
-            Array.Copy(rxData, 11, tmp, 0, 4);
-            Mask.SetAddressBytes(tmp);
-            Array.Copy(rxData, 15, tmp, 0, 4);
-            Gateway.SetAddressBytes(tmp);
+            for (int i = 0; i < 3; i++)
+            {
+                Array.Copy(rxData, 7 + 4 * i, tmp, 0, 4);
+                NetworkFields()[i].SetAddressBytes(tmp);
+            }
         }
 
         private void BN_IP_Write_Click(object sender, EventArgs e)
@@ -366,10 +365,15 @@ namespace SerialCom
             byte[] data = new byte[2 + 12];
             data[0] = 0x1B;
             data[1] = 12;
-            IPAddress.GetAddressBytes().CopyTo(data, 2);
-            Mask.GetAddressBytes().CopyTo(data, 6);
-            Gateway.GetAddressBytes().CopyTo(data, 10);
+            for (int i = 0; i < 3; i++)
+                NetworkFields()[i].GetAddressBytes().CopyTo(data, 2 + 4 * i);
             SendHexCommand(data);
+        }
+
+        /// <summary>The address, mask and gateway fields, in the order the device sends them.</summary>
+        private IPAddressControlLib.IPAddressControl[] NetworkFields()
+        {
+            return new IPAddressControlLib.IPAddressControl[] { IPAddress, Mask, Gateway };
         }
     }
 }

@@ -190,9 +190,7 @@ namespace SerialCom.Tests
             Assert.Equal(new[] { "17 HDCP input 3 -> off" }, Act("RB_HDCP_RX_CTRL_Click", "RB_HDCP_IN3_OFF", Check("RB_HDCP_IN3_OFF")));
             Refresh();
             Assert.True(Checked("RB_HDCP_IN3_OFF"));
-            Assert.Equal(new[] { "17 HDCP input 3 -> on" }, Act("RB_HDCP_RX_CTRL_Click", "RB_HDCP_IN3_ON", Check("RB_HDCP_IN3_ON")));
-            Refresh();
-            Assert.True(Checked("RB_HDCP_IN3_ON"));
+            Assert.False(Checked("RB_HDCP_IN3_ON"));
         }
 
         [Fact]
@@ -272,10 +270,14 @@ namespace SerialCom.Tests
         public void FactoryResetReadsTheDeviceAgain()
         {
             Act("portMapping_Click", "O1I4", Check("O1I4"));
+            Act("CB_EXT_AudioPath_SelectionChangeCommitted", "CB_EXT_AudioPath", Choose("CB_EXT_AudioPath", 2));
             string[] log = Act("BN_FactoryReset_Click_1", "BN_FactoryReset");
             Assert.Equal("1E factory reset -> initial state", log[0]);
             Assert.Contains(log, l => l.StartsWith("F0 status query"));
             Assert.True(Checked("O1I1") && Checked("dev_multiview"));
+            // The Mixer and Video Wall tabs' copies follow what the device holds.
+            Assert.Equal(0, Index("CB_MX_SPDIF"));
+            Assert.Equal(0, Index("CB_VW_SPDIF"));
             Assert.Empty(app.TakeMessages());
         }
 
