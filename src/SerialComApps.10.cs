@@ -253,6 +253,9 @@ namespace SerialCom
         /// </summary>
         private void drawMixerWindows()
         {
+            // Before a status read gives the output resolution there is nothing to scale from.
+            if (dev.mvWidth == 0 || dev.mvHeight == 0)
+                return;
             MultiviewInfo[] win = mixerWindows();
             Color[] fill = { Color.SteelBlue, Color.SeaGreen, Color.Peru, Color.MediumPurple };
             Bitmap picture = new Bitmap(mvPanel.Width, mvPanel.Height);
