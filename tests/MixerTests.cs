@@ -60,7 +60,11 @@ namespace SerialCom.Tests
                 Assert.Contains("41 mixer mode " + (mode == 13 ? 1 : mode), log);
                 Assert.Contains("42 mixer 1 layout " + shown, log);
                 Assert.NotSame(before, app.Run(() => app.Get<Panel>("mvPanel").BackgroundImage));
-                Assert.NotEqual(previous, mode == 13 ? "" : shown);
+                // Each layout moves the windows; the user-defined mode keeps them where they were.
+                if (mode < 13)
+                    Assert.NotEqual(previous, shown);
+                else
+                    Assert.Equal(previous, shown);
                 // The chosen picture is marked and the one chosen before is plain again.
                 Assert.Equal(Color.Red.ToArgb(), app.Run(() => ((Bitmap)app.Get<PictureBox>(pictures[mode]).Image).GetPixel(1, 1).ToArgb()));
                 Assert.NotEqual(Color.Red.ToArgb(), app.Run(() => ((Bitmap)app.Get<PictureBox>(pictures[mode - 1]).Image).GetPixel(1, 1).ToArgb()));
