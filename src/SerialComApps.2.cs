@@ -454,6 +454,7 @@ namespace SerialCom
             // seamless, as mapped in updateDeviceModeGUI.
             dev.Mode = rxData[0];
             dev.extAudioPath = rxData[368];
+            dev.vwMode = rxData[322];
 
             // A value of 1 means DHCP, which disables the manual address fields. Any other value
             // is treated as a static address.
