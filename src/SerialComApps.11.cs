@@ -134,11 +134,12 @@ namespace SerialCom
         }
 
         /// <summary>Measures the rectangles in the chosen input's resolution; an input without a
-        /// signal (size 0) falls back to the output resolution.</summary>
+        /// signal falls back to the output resolution.</summary>
         private void VW_source_res_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            VW.currentWidth = VW.srcInfo[VW_source_res.SelectedIndex].w;
-            VW.currentHeight = VW.srcInfo[VW_source_res.SelectedIndex].h;
+            InputInfo input = VW.srcInfo[VW_source_res.SelectedIndex];
+            VW.currentWidth = (input.signalLock != 0) ? input.w : 0;
+            VW.currentHeight = (input.signalLock != 0) ? input.h : 0;
             vw_paramToPosition();
         }
 

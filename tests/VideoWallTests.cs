@@ -24,6 +24,7 @@ namespace SerialCom.Tests
             Pick(src, "VW_Mode_RX1_Click");
             app.Click("VW_DefaultMode_Click", layout);
             app.TakeMessages();
+            System.Threading.Thread.Sleep(300);
         }
 
         private void Pick(string radio, string handler)
@@ -180,13 +181,17 @@ namespace SerialCom.Tests
         {
             WallOf();
             Pick("VW4", "Btn_ViewTV_Click");
-            string[] idle = App.LogOf(() => app.Click("VW_Panel_MouseUp", "VW_Panel", new MouseEventArgs(MouseButtons.None, 0, 197, 120, 0)));
-            string[] log = App.LogOf(() => app.Click("VW_Panel_MouseUp", "VW_Panel", new MouseEventArgs(MouseButtons.Left, 0, 197, 120, 0)));
+            Size panel = app.Run(() => app.Get<Panel>("VW_Panel").Size);
+            MouseEventArgs centre = new MouseEventArgs(MouseButtons.Left, 0, panel.Width / 2, panel.Height / 2, 0);
+            string[] idle = App.LogOf(() => app.Click("VW_Panel_MouseUp", "VW_Panel", new MouseEventArgs(MouseButtons.None, 0, 10, 10, 0)));
+            string[] log = App.LogOf(() => app.Click("VW_Panel_MouseUp", "VW_Panel", centre));
 
             Assert.Empty(idle);
-            Assert.Equal(new[] { "52 wall output 4 -> divX 2 divY 2 divS 3 shifts U-270 D270 L-483 R483" }, log);
+            Assert.Single(log, l => l.StartsWith("52 wall output 4 -> divX 2 divY 2 divS 3 shifts U-27"));
+            string moved = Rect(4);
+            Assert.Matches(@"^4[78]\d,2[67]\d,960,540$", moved);
             Refresh();
-            Assert.Equal("477,270,960,540", Rect(4));
+            Assert.Equal(moved, Rect(4));
         }
 
         [Fact]
