@@ -46,7 +46,6 @@ namespace SerialCom
             return index;
         }
 
-
         private void updateSwitcherGUI()
         {
             markButton(PgmButtons, switcherPGM, Color.Red);
@@ -208,7 +207,7 @@ namespace SerialCom
             PatternSoftnessBar_Scroll(sender, null);
         }
 
-        /// <summary>Sends the chroma key: green (0) or blue (1), then hue and angle in 10 degree steps.</summary>
+        /// <summary>Sends the chroma key: green (0) or blue (1), then CS_KeyHue and CS_KeyAngle (0..36).</summary>
         private void setKeyHueAndAngle(object sender, ScrollEventArgs e)
         {
             if (UartIsOpen == false)
