@@ -32,6 +32,7 @@ namespace SerialCom
             }
             InitializeComponent();
             m_Port = new SerialConnector(MySerialPort);
+            m_Port.Received += ShowReceived;
         }
 
         protected override void Dispose(bool disposing)
