@@ -146,7 +146,7 @@ namespace SerialCom
                     block[1] = (byte)n;
                     Array.Copy(data, at, block, 2, n);
                     SendHexCommand(block);
-                    int percent = (at + n) * 100 / data.Length;
+                    int percent = (int)((at + n) * 100L / data.Length);
                     if (percent != shown)
                         BeginInvoke(bar, shown = percent);
                 }
@@ -191,7 +191,7 @@ namespace SerialCom
                 {
                     got += n;
                     idle = 0;
-                    BeginInvoke(bar, got * 100 / data.Length);
+                    BeginInvoke(bar, (int)(got * 100L / data.Length));
                 }
                 else if (++idle > 30)
                     return "failed: " + got + " of " + data.Length + " bytes";
@@ -234,9 +234,10 @@ namespace SerialCom
             else
                 data = Encoding.ASCII.GetBytes(SendText.Text);
             int length = data.Length;
+            byte sum = (byte)Checksum(data);
             Array.Resize(ref data, length + 2);
             if (AutoChecksum.Checked)
-                data[length++] = (byte)Checksum(data);
+                data[length++] = sum;
             if (CR.Checked)
                 data[length++] = 0x0D;
             m_Port.SendData(data, 0, length);
