@@ -19,9 +19,13 @@ namespace SerialCom.Tests
             return "0x" + (data.Sum(b => (int)b) & 0xFFFF).ToString("X4");
         }
 
+        // The file dialog opens here: under Mono it reads the files it lists, and blocks on the
+        // pipes that /tmp holds while other programs run.
+        private static readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "toolstests")).FullName;
+
         private static string TempFile(int size)
         {
-            string path = Path.GetTempFileName();
+            string path = Path.Combine(Folder, Guid.NewGuid() + ".bin");
             byte[] data = new byte[size];
             new Random(size).NextBytes(data);
             File.WriteAllBytes(path, data);
@@ -41,6 +45,7 @@ namespace SerialCom.Tests
             app.Run(() =>
             {
                 OpenFileDialog dialog = app.Get<OpenFileDialog>("OpenFile");
+                dialog.InitialDirectory = Folder;
                 Func<string, object> field = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
@@ -296,8 +301,9 @@ namespace SerialCom.Tests
                 app.Click("TestStart_Click", "TestStart");
                 WaitFor(() => info().StartsWith("received"));
             });
-            Assert.Equal("received 20000 bytes, checksum " + log.Single().Split(' ').Last(), info());
-            Assert.StartsWith("85 test file request -> 20000 bytes", log.Single());
+            string request = log.Single(l => !l.StartsWith("83 test file data"));
+            Assert.StartsWith("85 test file request -> 20000 bytes", request);
+            Assert.Equal("received 20000 bytes, checksum " + request.Split(' ').Last(), info());
             File.Delete(path);
         }
     }
