@@ -111,6 +111,8 @@ namespace SerialCom
         {
             bool polling = GetDeviceStatusTimer.Enabled;
             GetDeviceStatusTimer.Stop();
+            if (InfoBackWork.IsBusy)
+                InfoBackWork.CancelAsync();
             testAbort = false;
             enable(false);
             new Thread(() =>
