@@ -133,6 +133,32 @@ namespace SerialCom.Tests
             Run(() => Application.DoEvents());
         }
 
+        /// <summary>
+        /// When OpenFile next opens, starts it in folder, types path into it and presses Open
+        /// (Cancel for null). Mono's dialog blocks on the named pipes dotnet leaves in /tmp, so the
+        /// folder must not be /tmp itself.
+        /// </summary>
+        public void AnswerFileDialog(string folder, string path)
+        {
+            Run(() =>
+            {
+                OpenFileDialog dialog = Get<OpenFileDialog>("OpenFile");
+                dialog.InitialDirectory = folder;
+                Func<string, object> field = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    Form form = (Form)field("form");
+                    if (form == null || !form.Visible)
+                        return;
+                    timer.Stop();
+                    ((ComboBox)field("fileNameComboBox")).Text = path ?? "";
+                    typeof(FileDialog).GetMethod(path == null ? "OnClickCancelButton" : "OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                };
+                timer.Start();
+            });
+        }
+
         public static string[] DeviceLog()
         {
             string path = Environment.GetEnvironmentVariable("DEVICE_LOG");

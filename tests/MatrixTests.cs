@@ -205,26 +205,11 @@ namespace SerialCom.Tests
         [Fact]
         public void AnEdidFileLoadedIsSentToTheChosenUserSlot()
         {
-            string path = Path.Combine(Path.GetTempPath(), "matrixtests-edid.bin");
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "matrixtests")).FullName;
+            string path = Path.Combine(folder, "edid.bin");
             byte[] edid = Enumerable.Range(0, 256).Select(i => (byte)(i * 7)).ToArray();
             File.WriteAllBytes(path, edid);
-            app.Run(() =>
-            {
-                // Fills in the file dialog's name box and presses its Open button.
-                FileDialog dialog = app.Get<OpenFileDialog>("OpenFile");
-                Timer answer = new Timer { Interval = 200 };
-                answer.Tick += (s, e) =>
-                {
-                    Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-                    ComboBox name = (ComboBox)field("fileNameComboBox");
-                    if (name.FindForm() == null || !name.FindForm().Visible)
-                        return;
-                    answer.Stop();
-                    name.Text = path;
-                    ((Button)field("openSaveButton")).PerformClick();
-                };
-                answer.Start();
-            });
+            app.AnswerFileDialog(folder, path);
             app.Click("LoadEDID_Click", "LoadEDID");
             Assert.Equal(path, Read("EDIDFilePath", c => c.Text));
 

@@ -39,28 +39,6 @@ namespace SerialCom.Tests
             return done();
         }
 
-        /// <summary>When OpenFile next opens, types path into it and presses Open (Cancel for null).</summary>
-        private void AnswerFileDialog(string path)
-        {
-            app.Run(() =>
-            {
-                OpenFileDialog dialog = app.Get<OpenFileDialog>("OpenFile");
-                dialog.InitialDirectory = Folder;
-                Func<string, object> field = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    Form form = (Form)field("form");
-                    if (form == null || !form.Visible)
-                        return;
-                    timer.Stop();
-                    ((ComboBox)field("fileNameComboBox")).Text = path ?? "";
-                    typeof(FileDialog).GetMethod(path == null ? "OnClickCancelButton" : "OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
-                };
-                timer.Start();
-            });
-        }
-
         [Fact]
         public void CursorOnThenMovingTheMouseSendsThePositionInTheOutputsPixels()
         {
@@ -122,7 +100,7 @@ namespace SerialCom.Tests
             app.Open();
             app.TakeMessages();
             app.Run(() => app.Get<Button>("BN_FirmwareUpdate").TextChanged += (s, e) => shown.Add(((Button)s).Text));
-            AnswerFileDialog(path);
+            app.AnswerFileDialog(Folder, path);
             List<string> messages = new List<string>();
             string[] log = App.LogOf(() =>
             {
@@ -151,7 +129,7 @@ namespace SerialCom.Tests
 
             app.Open();
             app.TakeMessages();
-            AnswerFileDialog(null);
+            app.AnswerFileDialog(Folder, null);
             log = App.LogOf(() => app.Click("FirmwareUpdate", "BN_FirmwareUpdate"));
             Assert.Equal(new[] { "NO FILE CHOSEN" }, app.TakeMessages());
             Assert.Empty(log);
@@ -247,7 +225,7 @@ namespace SerialCom.Tests
             string path = TempFile(30000);
             byte[] data = File.ReadAllBytes(path);
             app.Open();
-            AnswerFileDialog(path);
+            app.AnswerFileDialog(Folder, path);
             app.Click("PIC_LoadFile_Click", "PIC_LoadFile");
             Assert.Equal(path, app.Run(() => app.Get<Label>("FilePath_L").Text));
             Assert.Equal("30000 bytes", app.Run(() => app.Get<Label>("FileSize").Text));
