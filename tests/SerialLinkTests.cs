@@ -75,6 +75,9 @@ namespace SerialCom.Tests
             {
                 app.Close();
                 cable.Kill();
+                cable.WaitForExit();
+                System.IO.File.Delete(port);
+                System.IO.File.Delete(far);
             }
         }
     }
