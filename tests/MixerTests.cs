@@ -14,7 +14,8 @@ namespace SerialCom.Tests
         {
             if (!app.Get<bool>("UartIsOpen"))
                 app.Open();
-            app.Run(() => { app.Get<RadioButton>("RB_MV1").Checked = true; });
+            app.Run(() => { app.Get<RadioButton>("RB_MV1").Checked = true; app.Get<RadioButton>("dev_multiview").Checked = true; });
+            app.Click("device_Mode_Click", "dev_multiview");
             app.TakeMessages();
         }
 
@@ -245,7 +246,8 @@ namespace SerialCom.Tests
             }
             finally
             {
-                app.Run(() => { app.Get<RadioButton>("RB_MV1").Checked = true; });
+                app.Run(() => { app.Get<RadioButton>("RB_MV1").Checked = true; app.Get<RadioButton>("dev_multiview").Checked = true; });
+            app.Click("device_Mode_Click", "dev_multiview");
             }
             string[] back = App.LogOf(() => app.Click("RB_MV1_Click", "RB_MV1"));
             Assert.Contains(back, l => l.StartsWith("04 mixer status query"));

@@ -14,13 +14,8 @@ namespace SerialCom.Tests
         {
             if (!app.Get<bool>("UartIsOpen"))
                 app.Open();
-            app.Run(() =>
-            {
-                SerialComApps.DeviceInfo dev = app.Get<SerialComApps.DeviceInfo>("dev");
-                dev.Mode = 2;
-                app.Set("dev", dev);
-                app.Call("updateDeviceModeGUI");
-            });
+            app.Run(() => app.Get<RadioButton>("dev_videowall").Checked = true);
+            app.Click("device_Mode_Click", "dev_videowall");
             Pick(src, "VW_Mode_RX1_Click");
             app.Click("VW_DefaultMode_Click", layout);
             app.TakeMessages();
