@@ -85,7 +85,7 @@ namespace SerialCom
 						break;
 
 					// Mode 1 shows only the focused window at full screen; every other window gets
-					// size 0. Both branches of the RB_MV1 test write sizes into MvWindow.
+					// size 0.
 					case 1:
 					{
 						if (RB_MV1.Checked == true)
@@ -105,13 +105,13 @@ namespace SerialCom
 						{
 							if (focus1 == i)
 							{	
-								MvWindow[i].posW = dev.mvWidth;
-								MvWindow[i].posH = dev.mvHeight;
+								MvWindow2[i].posW = dev.mvWidth;
+								MvWindow2[i].posH = dev.mvHeight;
 							}
 							else
 							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
+								MvWindow2[i].posW = 0;
+								MvWindow2[i].posH = 0;
 							}
 						}
 
@@ -165,8 +165,8 @@ namespace SerialCom
 							}
 							else
 							{
-								MvWindow[i].posX = 0;
-								MvWindow[i].posY = 0;
+								MvWindow2[i].posX = 0;
+								MvWindow2[i].posY = 0;
 							}
 						}
 					}
@@ -242,8 +242,8 @@ namespace SerialCom
 							}
 							else
 							{
-								MvWindow[i].posX = MvWindow[i].posW;
-								MvWindow[i].posY = MvWindow[i].posH;
+								MvWindow2[i].posX = MvWindow2[i].posW;
+								MvWindow2[i].posY = MvWindow2[i].posH;
 							}
 							
 						}	
@@ -722,8 +722,8 @@ namespace SerialCom
 							if (focus1 == i)
 							{
 								MvWindow2[i].posW = dev.mvWidth /2;
-								MvWindow2[i].posH = dev.mvHeight ;
-								MvWindow2[i].posY = dev.mvHeight /3;
+								MvWindow2[i].posH = dev.mvHeight *2/3;
+								MvWindow2[i].posY = 0;
 								MvWindow2[i].posX = 0;
 							}
 							else if (focus2 == i)

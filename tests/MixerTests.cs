@@ -235,6 +235,17 @@ namespace SerialCom.Tests
             {
                 app.Run(() => { app.Get<RadioButton>("RB_MV2").Checked = true; });
                 App.LogOf(() => app.Click("RB_MV1_Click", "RB_MV2"));
+                string first = Geometry();
+                // Layouts place the second set's windows on the 1920x1080 screen; the first set keeps its own.
+                string[][] layouts = {
+                    new[] { "PIP_2X2", "win1 0,0 960x540; win2 960,0 960x540; win3 0,540 960x540; win4 960,540 960x540" },
+                    new[] { "PIP1", "win1 0,0 1920x1080; win2 0,0 0x0; win3 0,0 0x0; win4 0,0 0x0" },
+                    new[] { "PIPR_L_s", "win1 0,0 960x720; win2 0,720 640x360; win3 640,720 640x360; win4 1280,720 640x360" } };
+                foreach (string[] layout in layouts)
+                {
+                    Assert.Contains("42 mixer 2 layout " + layout[1], App.LogOf(() => app.Click("PIP_mode_Click", layout[0])));
+                    Assert.Equal(first, Geometry());
+                }
                 ChooseWindow("mv1");
                 app.Run(() => { app.Get<TextBox>("mv_w").Text = "320"; app.Get<TextBox>("mv_h").Text = "180"; });
                 string mv1 = Geometry();
