@@ -1,1154 +1,619 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
-using IPAddressControlLib;
 using ConnectorTool;
+
 namespace SerialCom
 {
-	public partial class SerialComApps : System.Windows.Forms.Form
-	{
-		/// <summary>
-		/// Recomputes MvWindow/MvWindow2 geometry for layout `mode` so that `focus` picks which
-		/// window index takes the main slot, then pushes the result with
-		/// update_MultiviewWindowLayput. Any focus outside 0..4 returns before anything is changed.
-		/// </summary>
-		private void PIP_defaultLayoutDispaly(int mode, int focus)
-		{
-			System.Console.WriteLine(mode);
-			System.Console.WriteLine(focus);
+    public partial class SerialComApps : Form
+    {
+        private System.ComponentModel.IContainer components = null;
+        private SerialConnector m_Port;
+        private bool UartIsOpen;
+        private DeviceInfo dev;
+        private MatrixInfo[] Matrix = new MatrixInfo[4];
+        private MultiviewInfo[] MvWindow = new MultiviewInfo[4];
+        private MultiviewInfo[] MvWindow2 = new MultiviewInfo[4];
+        private MultiviewInfo[] MvDefault = new MultiviewInfo[4];
+        private MultiviewInfo[] MvWindowTmp = new MultiviewInfo[4];
+        private VideoWallInfo VW;
+        private MultiviewPresetInfo[] MvPreset = new MultiviewPresetInfo[8];
+        private VideoWallPresetInfo[] VwPreset = new VideoWallPresetInfo[8];
+        private byte multiviewMode;
+        private byte forceWind;
 
-			int focus1=focus;
-			int focus2 = focus;
-			int focus3 = focus;
-			int focus4 = focus;
+        public SerialComApps()
+        {
+            VW.srcInfo = new InputInfo[4];
+            VW.dstInfo = new VideoWallOutput[4];
+            for (int i = 0; i < 8; i++)
+            {
+                MvPreset[i].MD1 = new MultiviewInfo[4];
+                MvPreset[i].MD2 = new MultiviewInfo[4];
+                VwPreset[i].dstInfo = new VideoWallOutput[4];
+            }
+            InitializeComponent();
+            m_Port = new SerialConnector(MySerialPort);
+            m_Port.Received += ShowReceived;
+        }
 
-			// Focus 0..3 rotate the window order: slot k goes to window (focus + k - 1) mod 4. For
-			// example, focus 2 gives slots 2,3,0,1. Focus 4 takes each slot from the stored
-			// MvDefault positions instead.
-			switch(focus)
-			{
-				case 0:
-				focus1=0;
-				focus2=1;
-				focus3=2;
-				focus4=3;
-				break;
-				
-			case 1:
-				focus1=1;
-				focus2=2;
-				focus3=3;
-				focus4=0;
-				break;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
-			case 2:
-				focus1=2;
-				focus2=3;
-				focus3=0;
-				focus4=1;
-				break;
-
-			case 3:
-				focus1=3;
-				focus2=0;
-				focus3=1;
-				focus4=2;
-				break;
-
-			// The MvDefault positions are used as given, so the four values are expected to be
-			// distinct indexes 0..3. A duplicate would leave a window unmatched, and it would fall
-			// into the last branch of each layout.
-			case 4:
-				focus1=MvDefault[0].pos;
-				focus2=MvDefault[1].pos;
-				focus3=MvDefault[2].pos;
-				focus4=MvDefault[3].pos;
-				break;
-
-			default:
-				return;
-			}
-			System.Console.WriteLine(focus1.ToString() + " " + focus2.ToString() + " " + focus3.ToString() + " " + focus4.ToString());
-			// Each pass handles one window index. It is compared against focus1..focus3, and any
-			// index matching none of them takes the last-slot geometry.
-			for(int i=0;i<4;i++)
-			{
-				// Modes 1..12 are the preset layouts, and the RB_MV1 state picks whether MvWindow
-				// or MvWindow2 is written. Mode 13 changes nothing, which keeps the geometry just
-				// read from the device. Other modes also change nothing, but the update is still
-				// sent.
-				switch(mode)
-				{
-					// Load_MV_UD_Click sets mode 13 after filling MvWindow from the device, so
-					// this case must not overwrite those values.
-					case 13:
-						break;
-
-					// Mode 1 shows only the focused window at full screen; every other window gets
-					// size 0.
-					case 1:
-					{
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth;
-								MvWindow[i].posH = dev.mvHeight;
-							}
-							else
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{	
-								MvWindow2[i].posW = dev.mvWidth;
-								MvWindow2[i].posH = dev.mvHeight;
-							}
-							else
-							{
-								MvWindow2[i].posW = 0;
-								MvWindow2[i].posH = 0;
-							}
-						}
-
-						if (focus1 == i)
-						{
-							if (RB_MV1.Checked == true)
-							{
-								MvWindow[i].posX = 0;
-								MvWindow[i].posY = 0;
-							}
-							else
-							{
-								MvWindow2[i].posX = 0;
-								MvWindow2[i].posY = 0;
-							}
-						}
-						else if (focus2 == i)
-						{
-							if (RB_MV1.Checked == true)
-							{
-								MvWindow[i].posX = 0;
-								MvWindow[i].posY = 0;
-							}
-							else
-							{
-								MvWindow2[i].posX = 0;
-								MvWindow2[i].posY = 0;
-							}
-
-						}
-						else if (focus3 == i)
-						{
-							if (RB_MV1.Checked == true)
-							{
-								MvWindow[i].posX = 0;
-								MvWindow[i].posY = 0;
-							}
-							else
-							{
-								MvWindow2[i].posX = 0;
-								MvWindow2[i].posY = 0;
-							}
-
-						}
-						else
-						{
-							if (RB_MV1.Checked == true)
-							{
-								MvWindow[i].posX = 0;
-								MvWindow[i].posY = 0;
-							}
-							else
-							{
-								MvWindow2[i].posX = 0;
-								MvWindow2[i].posY = 0;
-							}
-						}
-					}
-						break;
-						
-					// Mode 2 is a 2x2 grid of half-size tiles. Positions reuse posW/posH, so the
-					// sizes must be assigned first. For example, a 1920x1080 output gives 960x540
-					// tiles at (0,0), (960,0), (0,540) and (960,540).
-					case 2:
-					{
-
-						if (RB_MV1.Checked == true)
-						{
-							MvWindow[i].posW = (dev.mvWidth/2);
-							MvWindow[i].posH = (dev.mvHeight/2);
-						}
-						else
-						{
-							MvWindow2[i].posW = (dev.mvWidth/2);
-							MvWindow2[i].posH = (dev.mvHeight/2);
-						}
-
-						if (focus1 == i)
-						{
-							if (RB_MV1.Checked == true)
-							{
-								MvWindow[i].posX = 0;
-								MvWindow[i].posY = 0;
-							}
-							else
-							{
-								MvWindow2[i].posX = 0;
-								MvWindow2[i].posY = 0;
-							}
-
-						}
-						else if (focus2 == i)
-						{
-							// posW was set just above in this same pass, so this is the half
-							// width.
-							if (RB_MV1.Checked == true)
-							{
-								MvWindow[i].posX = MvWindow[i].posW;
-								MvWindow[i].posY = 0;
-							}
-							else
-							{
-								MvWindow2[i].posX = MvWindow2[i].posW;
-								MvWindow2[i].posY = 0;
-							}
-
-						}
-						else if (focus3 == i)
-						{
-							if (RB_MV1.Checked == true)
-							{
-								MvWindow[i].posX = 0;
-								MvWindow[i].posY = MvWindow[i].posH;
-							}
-							else
-							{
-								MvWindow2[i].posX = 0;
-								MvWindow2[i].posY = MvWindow2[i].posH;
-							}
-
-						}
-						else
-						{
-							if (RB_MV1.Checked == true)
-							{
-								MvWindow[i].posX = MvWindow[i].posW;
-								MvWindow[i].posY = MvWindow[i].posH;
-							}
-							else
-							{
-								MvWindow2[i].posX = MvWindow2[i].posW;
-								MvWindow2[i].posY = MvWindow2[i].posH;
-							}
-							
-						}	
-					}
-						break;
-
-					// In the RB_MV1 branch mode 3 splits the screen into left and right halves and
-					// hides slots 3 and 4. The other branch places a 2/3-size main window centred
-					// horizontally at the top (x = width/6) with three third-size tiles along the
-					// bottom row.
-					case 3:
-					{
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /2;
-								MvWindow[i].posH = dev.mvHeight;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /2;
-								MvWindow[i].posH = dev.mvHeight;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = dev.mvWidth/2;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{
-								// Integer math multiplies before it divides, so 1920*2/3 is 1280
-								// with no rounding loss from dividing first. posX 1920/6 = 320
-								// centres it, since 320 + 1280 + 320 = 1920.
-								MvWindow2[i].posW = dev.mvWidth *2/ 3;
-								MvWindow2[i].posH = dev.mvHeight * 2/3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = dev.mvWidth /6;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight * 2/3;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight * 2 /3;
-								// posW is assigned one line above, so this equals width/3, the
-								// second bottom tile. The last slot uses posW*2 for the third.
-								MvWindow2[i].posX =  MvWindow2[i].posW;
-							}
-							else
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight *2/3;
-								MvWindow2[i].posX = MvWindow2[i].posW*2;
-							
-							}
-						}
-						
-					}
-						break;
-
-					// Mode 4 stacks top and bottom halves in the RB_MV1 branch. The other branch
-					// mirrors mode 3: three third-size tiles along the top and the 2/3 main window
-					// below them at y = height/3.
-					case 4:
-					{
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth;
-								MvWindow[i].posH = dev.mvHeight /2;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth;
-								MvWindow[i].posH = dev.mvHeight /2;
-								MvWindow[i].posY = dev.mvHeight /2;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth *2/ 3;
-								MvWindow2[i].posH = dev.mvHeight *2/3;
-								MvWindow2[i].posY = dev.mvHeight /3;
-								MvWindow2[i].posX = dev.mvWidth /6;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = MvWindow2[i].posW;
-							}
-							else
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = MvWindow2[i].posW*2;
-							}
-						}
-					}
-						break;
-						
-					// Mode 5 puts a 2/3-width main window on the left and stacks three third-size
-					// tiles in the right column at y = 0, h/3 and 2h/3. In the second branch the
-					// main window is vertically centred at y = height/6.
-					case 5:
-					{
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth *2/3;
-								MvWindow[i].posH = dev.mvHeight;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /3;
-								MvWindow[i].posH = dev.mvHeight /3;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = dev.mvWidth *2/3;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth/3;
-								MvWindow[i].posH = dev.mvHeight/3;
-								MvWindow[i].posY = MvWindow[i].posH;
-								MvWindow[i].posX = dev.mvWidth *2/3;
-							}
-							else
-							{
-								MvWindow[i].posW = dev.mvWidth /3;
-								MvWindow[i].posH = dev.mvHeight /3;
-								MvWindow[i].posY = MvWindow[i].posH*2;
-								MvWindow[i].posX = dev.mvWidth *2/3;
-							
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth *2/ 3;
-								MvWindow2[i].posH = dev.mvHeight *2/3;
-								MvWindow2[i].posY = dev.mvHeight /6;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = dev.mvWidth *2/3;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = MvWindow2[i].posH;
-								MvWindow2[i].posX = dev.mvWidth *2/3;
-							}
-							else
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = MvWindow2[i].posH*2;
-								MvWindow2[i].posX = dev.mvWidth *2/3;
-							
-							}
-						}
-						
-					}
-						break;
-						
-					// Mode 6 puts a full-width main window in the top 2/3 with three third-size
-					// tiles in the bottom row, built from posW so that x = 0, w/3 and 2w/3.
-					case 6:
-					{
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth;
-								MvWindow[i].posH = dev.mvHeight * 2/3;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /3;
-								MvWindow[i].posH = dev.mvHeight /3;
-								MvWindow[i].posY = dev.mvHeight *2/3;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /3;
-								MvWindow[i].posH = dev.mvHeight /3;
-								MvWindow[i].posY = dev.mvHeight *2/3;
-								MvWindow[i].posX = MvWindow[i].posW;
-							}
-							else
-							{
-								MvWindow[i].posW = dev.mvWidth /3;
-								MvWindow[i].posH = dev.mvHeight /3;
-								MvWindow[i].posY = dev.mvHeight *2/3;
-								MvWindow[i].posX = MvWindow[i].posW*2;
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth *2/ 3;
-								MvWindow2[i].posH = dev.mvHeight *2/3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = dev.mvWidth /6;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight *2/3;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight *2/3;
-								MvWindow2[i].posX =  MvWindow2[i].posW;
-							}
-							else
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight *2/3;
-								MvWindow2[i].posX = MvWindow2[i].posW*2;
-							}
-						}
-
-					}
-						break;
-						
-					// Mode 7 puts a main window over the top 2/3 and two half-width tiles under
-					// it. Slot 3 is hidden. The tile in the last slot sits at x = width/2.
-					case 7:
-					{
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth;
-								MvWindow[i].posH = dev.mvHeight *2/3;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /2;
-								MvWindow[i].posH = dev.mvHeight /3;
-								MvWindow[i].posY = dev.mvHeight*2/3;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else
-							{
-								MvWindow[i].posW = dev.mvWidth /2;
-								MvWindow[i].posH = dev.mvHeight /3;
-								MvWindow[i].posY = dev.mvHeight *2/3;
-								MvWindow[i].posX = dev.mvWidth/2;
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth *2/ 3;
-								MvWindow2[i].posH = dev.mvHeight *2/3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = dev.mvWidth /6;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth/2;
-								MvWindow2[i].posH = dev.mvHeight/3;
-								MvWindow2[i].posY = dev.mvHeight *2/3;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow2[i].posW = 0;
-								MvWindow2[i].posH = 0;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = 0;
-							}
-							else
-							{
-								MvWindow2[i].posW = dev.mvWidth /2;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight*2/3;
-								MvWindow2[i].posX = dev.mvWidth /2;
-							}
-						}
-	
-					}
-						break;
-						
-					// Mode 8 puts a 2/3-width main window on the left and two half-height tiles in
-					// the right third. Slot 3 is hidden.
-					case 8:
-					{
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth *2/3;
-								MvWindow[i].posH = dev.mvHeight;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /3;
-								MvWindow[i].posH = dev.mvHeight /2;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = dev.mvWidth *2/3;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else
-							{
-								MvWindow[i].posW = dev.mvWidth /3;
-								MvWindow[i].posH = dev.mvHeight /2;
-								MvWindow[i].posY = dev.mvHeight /2;
-								MvWindow[i].posX = dev.mvWidth*2/3;
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth *2/ 3;
-								MvWindow2[i].posH = dev.mvHeight *2/3;
-								MvWindow2[i].posY = dev.mvHeight /6;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight  /2;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = dev.mvWidth *2/3;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow2[i].posW = 0;
-								MvWindow2[i].posH = 0;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = 0;
-							}
-							else
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /2;
-								MvWindow2[i].posY = dev.mvHeight/2;
-								MvWindow2[i].posX = dev.mvWidth*2/3;
-							}
-						}
-
-					}
-						break;
-						
-					// Mode 9 in the RB_MV1 branch shows two side-by-side half-size windows,
-					// centred vertically at y = height/4, with the rest hidden.
-					case 9:
-					{
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /2;
-								MvWindow[i].posH = dev.mvHeight /2;
-								MvWindow[i].posY = dev.mvHeight /4;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth/ 2;
-								MvWindow[i].posH = dev.mvHeight /2;
-								MvWindow[i].posY = dev.mvHeight /4;
-								MvWindow[i].posX = dev.mvWidth/2;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /2;
-								MvWindow2[i].posH = dev.mvHeight *2/3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight *2/3;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight * 2 /3;
-								MvWindow2[i].posX =  MvWindow2[i].posW;
-							}
-							else
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = dev.mvHeight *2/3;
-								MvWindow2[i].posX = MvWindow2[i].posW*2;
-							
-							}
-
-
-						}
-						
-					}
-						break;
-						
-					// Mode 10 in the RB_MV1 branch stacks two half-size windows, centred
-					// horizontally at x = width/4.
-					case 10:
-					{
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /2;
-								MvWindow[i].posH = dev.mvHeight /2;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = dev.mvWidth/4;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth/ 2;
-								MvWindow[i].posH = dev.mvHeight /2;
-								MvWindow[i].posY = dev.mvHeight /2;
-								MvWindow[i].posX = dev.mvWidth/4;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth *2/ 3;
-								MvWindow2[i].posH = dev.mvHeight *2/3;
-								MvWindow2[i].posY = dev.mvHeight /3;
-								MvWindow2[i].posX = dev.mvWidth/6;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX =  MvWindow2[i].posW;
-							}
-							else
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = MvWindow2[i].posW*2;
-							
-							}
-
-
-						}
-						
-					}
-						break;
-						
-					// Mode 11 in the RB_MV1 branch puts slot 2 at full screen and slot 1 as a
-					// quarter-size inset at the bottom right. `/4*3` divides first, so 1080/4*3
-					// gives 810.
-					case 11:
-					{		
-						if (RB_MV1.Checked == true)
-						{
-							if (focus1 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth /4;
-								MvWindow[i].posH = dev.mvHeight /4;
-								MvWindow[i].posY = dev.mvHeight /4*3;
-								MvWindow[i].posX = dev.mvWidth/4*3;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow[i].posW = dev.mvWidth;
-								MvWindow[i].posH = dev.mvHeight;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							}
-							else
-							{
-								MvWindow[i].posW = 0;
-								MvWindow[i].posH = 0;
-								MvWindow[i].posY = 0;
-								MvWindow[i].posX = 0;
-							
-							}
-						}
-						else
-						{
-							if (focus1 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth  /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = 0;
-							}
-							else if (focus2 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth *2/3;
-								MvWindow2[i].posH = dev.mvHeight *2/3;
-								MvWindow2[i].posY = dev.mvHeight/3;
-								MvWindow2[i].posX = dev.mvWidth/6;
-							}
-							else if (focus3 == i)
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX = MvWindow2[i].posW;
-							}
-							else
-							{
-								MvWindow2[i].posW = dev.mvWidth /3;
-								MvWindow2[i].posH = dev.mvHeight /3;
-								MvWindow2[i].posY = 0;
-								MvWindow2[i].posX =  MvWindow2[i].posW*2;
-							
-							}
-						}
-						
-
-					}
-						break;
-						
-					// Mode 12 in the RB_MV1 branch gives three full-height thirds side by side and
-					// hides the last slot.
-					case 12:
-					{
-							if (focus1 == i)
-							{
-									if (RB_MV1.Checked == true)
-									{
-										MvWindow[i].posW = dev.mvWidth /3;
-										MvWindow[i].posH = dev.mvHeight;
-										MvWindow[i].posY = 0;
-										MvWindow[i].posX = 0;
-									}
-									else
-									{
-										MvWindow2[i].posW = (dev.mvWidth * 2 / 3);
-										MvWindow2[i].posH = (dev.mvHeight * 2 / 3);
-										MvWindow2[i].posY = 0;
-										MvWindow2[i].posX = dev.mvWidth /6;
-									}
-							}
-							else if (focus2 == i)
-							{
-									if (RB_MV1.Checked == true)
-									{
-										MvWindow[i].posW = dev.mvWidth /3;
-										MvWindow[i].posH = dev.mvHeight;
-										MvWindow[i].posY = 0;
-										MvWindow[i].posX = MvWindow[i].posW;
-									}
-									else
-									{
-										MvWindow2[i].posW = (dev.mvWidth /3);
-										MvWindow2[i].posH = (dev.mvHeight /3);
-										MvWindow2[i].posY = dev.mvHeight *2 /3;
-										MvWindow2[i].posX = 0;
-									}
-							}
-							else if (focus3== i)
-							{
-									if (RB_MV1.Checked == true)
-									{
-										MvWindow[i].posW = dev.mvWidth /3;
-										MvWindow[i].posH = dev.mvHeight;
-										MvWindow[i].posY = 0;
-										MvWindow[i].posX =  MvWindow[i].posW*2;
-									}
-									else
-									{
-										MvWindow2[i].posW = (dev.mvWidth /3);
-										MvWindow2[i].posH = (dev.mvHeight /3);
-										MvWindow2[i].posY = dev.mvHeight *2/3;
-										MvWindow2[i].posX = MvWindow2[i].posW;
-									}
-							}
-							else
-							{
-									if (RB_MV1.Checked == true)
-									{
-										MvWindow[i].posW = 0;
-										MvWindow[i].posH = 0;
-										MvWindow[i].posY = 0;
-										MvWindow[i].posX = 0;
-									}
-									else
-									{
-										MvWindow2[i].posW = (dev.mvWidth /3);
-										MvWindow2[i].posH = (dev.mvHeight /3);
-										MvWindow2[i].posY = dev.mvHeight *2/3;
-										MvWindow2[i].posX = MvWindow2[i].posW*2;
-									}
-							}
-						
-					}
-						break;
-						
-					default:
-						break;
-				}
-
-
-			}
-			// This is reached for any mode 1..13 or unknown mode, as long as focus was valid.
-			update_MultiviewWindowLayput();
-
-		}
-
-		/// <summary>
-		/// Asks the device for user-defined preset User_define_MV.SelectedIndex, then takes the
-		/// window geometry from its reply.
-		/// </summary>
-		private void Load_MV_UD_Click(object sender, System.EventArgs e)
-		{
-			if( !UartIsOpen )
-			{
-				MessageBox.Show("OPEN COM PORT");
-				return ;
-			}
-			// Bytes 6..8 are filled in below. Byte 7 = 0x02 selects load here, while
-			// Save_MV_UD_Click sends 0x01.
-			byte[] SendBuffer = new byte[]{0xD3,0x00,0x00,0x40,0x02,0xDF,0x00,0x00,0x00,0x00};
-			byte[] DemoBuffer = new byte[42];
-			byte[] SquareBuffer = new byte[47];
-			SendBuffer[6] = 0x01;
-			SendBuffer[7] = 0x02;
-			// The index is copied as is for 0..8. Any other index, including -1 with nothing
-			// selected, leaves byte 8 at 0x00, which requests preset 0.
-			switch(User_define_MV.SelectedIndex)
-			{
-				case 0:
-					SendBuffer[8] = 0x00;
-					break;
-				case 1:
-					SendBuffer[8] = 0x01;
-					break;
-				case 2:
-					SendBuffer[8] = 0x02;
-					break;
-				case 3:
-					SendBuffer[8] = 0x03;
-					break;
-				case 4:
-					SendBuffer[8] = 0x04;
-					break;
-				case 5:
-					SendBuffer[8] = 0x05;
-					break;
-				case 6:
-					SendBuffer[8] = 0x06;
-					break;
-				case 7:
-					SendBuffer[8] = 0x07;
-					break;
-				case 8:
-					SendBuffer[8] = 0x08;
-					break;
-			}	
-			PIP1.Image = Properties.Resources.PIP1;
-			PIP_2X2.Image = Properties.Resources.PIP2X2;
-			PIPR_L.Image = Properties.Resources.PIPR_L;
-			PIPU_D.Image = Properties.Resources.PIPU_D;
-			PIP_1_3_L.Image = Properties.Resources.PIP3_L;
-			PIP_1_3_U.Image = Properties.Resources.PIP1X3;
-			PIP_1_2_U.Image = Properties.Resources.PIP1X2;
-			PIP_1_2_L.Image = Properties.Resources.PIP2_L;
-			PIPR_L_s.Image = Properties.Resources.PIPR_L_s;
-			PIPU_D_s.Image = Properties.Resources.PIPU_D_s;
-			PIP.Image = Properties.Resources.PIP;
-			PIP3.Image = Properties.Resources.PIP3;
-
-			m_Port.SendData(SendBuffer,0,SendBuffer.Length);
-			// Mode 13 makes PIP_defaultLayoutDispaly keep the geometry read below and only push
-			// it.
-			multiviewMode = 13;
-			dev.mvMode=multiviewMode;
-			// Waits up to about 3 s (30 x 100 ms) for at least 4 bytes. It reads anyway after the
-			// timeout, so a slow device can leave the buffers partly filled.
-			for(int i=0;i<30;i++)
-			{
-				System.Threading.Thread.Sleep(100);
-				if(m_Port.GetReadBufferNum >= 4)
-					break;
-			}   
-			// The first reply is read and discarded. The second one holds the geometry.
-			m_Port.ReadData(DemoBuffer,0,42);
-			
-			for(int i=0;i<30;i++)
-			{
-				System.Threading.Thread.Sleep(100);
-				if(m_Port.GetReadBufferNum >= 4)
-					break;
-			}   
-
-			m_Port.ReadData(SquareBuffer,0,47);
-
-			// Each window takes 8 bytes starting at offset 2, as big-endian 16-bit X, Y, W and H.
-			// Window 3 ends at byte 33, which is inside the 47-byte buffer.
-			for (int win=0; win<4; win++){
-				MvWindow[win].posX  = (SquareBuffer[(2 + win*8)]<<8) 
-	 							+ (SquareBuffer[(3 + win*8)]);
-	
-				MvWindow[win].posY = (SquareBuffer[(4 + win*8)]<<8) 
-								+ (SquareBuffer[(5 + win*8)]);
-	
-				MvWindow[win].posW = (SquareBuffer[(6 + win*8)]<<8) 
-								+ (SquareBuffer[(7 + win*8)]);
-	
-				MvWindow[win].posH = (SquareBuffer[(8 + win*8)]<<8) 
-								+ (SquareBuffer[(9 + win*8)]);
-			}
-			
-			// Focus 0 is valid, so the early return is skipped and the layout update runs.
-			forceWind = 0;
-			PIP_defaultLayoutDispaly((int)multiviewMode, (int)forceWind);
-			// Blocks the UI thread for 3 s after the update.
-			System.Threading.Thread.Sleep(3000);			
-			
-		}
-
-		/// <summary>
-		/// Tells the device to store its current layout into preset User_define_MV.SelectedIndex.
-		/// No reply is read.
-		/// </summary>
-		private void Save_MV_UD_Click(object sender, System.EventArgs e)
-		{
-			if( !UartIsOpen )
-			{
-				MessageBox.Show("OPEN COM PORT");
-				return ;
-			}
-			byte[] SendBuffer = new byte[]{0xD3,0x00,0x00,0x40,0x02,0xDF,0x00,0x00,0x00,0x00};
-			SendBuffer[6] = 0x01;
-			SendBuffer[7] = 0x01;
-
-			// An index outside 0..8 leaves byte 8 at 0x00, which saves to preset 0.
-			switch(User_define_MV.SelectedIndex)
-			{
-				case 0:
-					SendBuffer[8] = 0x00;
-					break;
-				case 1:
-					SendBuffer[8] = 0x01;
-					break;
-				case 2:
-					SendBuffer[8] = 0x02;
-					break;
-				case 3:
-					SendBuffer[8] = 0x03;
-					break;
-				case 4:
-					SendBuffer[8] = 0x04;
-					break;
-				case 5:
-					SendBuffer[8] = 0x05;
-					break;
-				case 6:
-					SendBuffer[8] = 0x06;
-					break;
-				case 7:
-					SendBuffer[8] = 0x07;
-					break;
-				case 8:
-					SendBuffer[8] = 0x08;
-					break;
-			}	
-			m_Port.SendData(SendBuffer,0,SendBuffer.Length);
-		}
-	
-	}
+        private System.Windows.Forms.ComboBox ComSel;
+        private System.IO.Ports.SerialPort MySerialPort;
+        private System.Windows.Forms.RichTextBox RercieveText;
+        private System.Windows.Forms.Timer switcherAutoRun;
+        private System.Windows.Forms.RichTextBox SendText;
+        private System.Windows.Forms.RadioButton ASCIIMode;
+        private System.Windows.Forms.RadioButton HexMode;
+        private System.Windows.Forms.CheckBox CR;
+        private System.Windows.Forms.GroupBox G_Receive;
+        private System.Windows.Forms.RadioButton HexMode_R;
+        private System.Windows.Forms.RadioButton ASCIIMode_R;
+        private System.Windows.Forms.GroupBox G_Send;
+        private System.Windows.Forms.CheckBox AutoChecksum;
+        private System.Windows.Forms.GroupBox G_TextTest;
+        private System.Windows.Forms.Panel File_Panel;
+        private System.Windows.Forms.CheckBox FIleTestMode;
+        private System.Windows.Forms.Button Abort;
+        private System.Windows.Forms.Label Test_Info;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.ProgressBar SendBar;
+        private System.Windows.Forms.RadioButton ReceivePort;
+        private System.Windows.Forms.RadioButton Transmission;
+        private System.Windows.Forms.Button TestStart;
+        private System.Windows.Forms.Label FileSize;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label FilePath_L;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Timer ComPortDetect;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label PortStatus;
+        private System.Windows.Forms.OpenFileDialog OpenFile;
+        private System.Windows.Forms.Timer GetDeviceStatusTimer;
+        private System.ComponentModel.BackgroundWorker InfoBackWork;
+        private System.Windows.Forms.Button RST_tx_all;
+        private System.Windows.Forms.GroupBox Reset_TX;
+        private System.Windows.Forms.Button RST_tx4;
+        private System.Windows.Forms.Button RST_tx3;
+        private System.Windows.Forms.Button RST_tx2;
+        private System.Windows.Forms.Button RST_tx1;
+        private System.Windows.Forms.GroupBox GB_Matirx_Mapping;
+        private System.Windows.Forms.CheckBox OAMute;
+        private System.Windows.Forms.CheckBox O4Mute;
+        private System.Windows.Forms.CheckBox O2Mute;
+        private System.Windows.Forms.CheckBox O3Mute;
+        private System.Windows.Forms.CheckBox O1Mute;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.RadioButton OAI4;
+        private System.Windows.Forms.RadioButton OAI3;
+        private System.Windows.Forms.RadioButton OAI2;
+        private System.Windows.Forms.RadioButton OAI1;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.RadioButton O4I4;
+        private System.Windows.Forms.RadioButton O4I3;
+        private System.Windows.Forms.RadioButton O4I2;
+        private System.Windows.Forms.RadioButton O4I1;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.RadioButton O3I4;
+        private System.Windows.Forms.RadioButton O3I3;
+        private System.Windows.Forms.RadioButton O3I2;
+        private System.Windows.Forms.RadioButton O3I1;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.RadioButton O2I4;
+        private System.Windows.Forms.RadioButton O2I3;
+        private System.Windows.Forms.RadioButton O2I2;
+        private System.Windows.Forms.RadioButton O2I1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.RadioButton O1I4;
+        private System.Windows.Forms.RadioButton O1I3;
+        private System.Windows.Forms.RadioButton O1I2;
+        private System.Windows.Forms.RadioButton O1I1;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage5;
+        private System.Windows.Forms.GroupBox G_Matrix_OutputRes;
+        private System.Windows.Forms.ComboBox RES_Output4;
+        private System.Windows.Forms.ComboBox RES_Output3;
+        private System.Windows.Forms.ComboBox RES_Output2;
+        private System.Windows.Forms.ComboBox RES_Output1;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.GroupBox groupBox21;
+        private System.Windows.Forms.Panel GB_MAtrix_Audio;
+        private System.Windows.Forms.ComboBox CB_Audio_Tx1;
+        private System.Windows.Forms.ComboBox CB_Audio_Tx2;
+        private System.Windows.Forms.ComboBox CB_Audio_Tx3;
+        private System.Windows.Forms.ComboBox CB_Audio_Tx4;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.CheckBox OA4Fixed;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.CheckBox OA3Fixed;
+        private System.Windows.Forms.CheckBox OA1Fixed;
+        private System.Windows.Forms.CheckBox OA2Fixed;
+        private System.Windows.Forms.ComboBox CB_EXT_AudioPath;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.CheckBox S4Mute;
+        private System.Windows.Forms.CheckBox S2Mute;
+        private System.Windows.Forms.CheckBox S3Mute;
+        private System.Windows.Forms.CheckBox S1Mute;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.Panel mv_control;
+        private System.Windows.Forms.ComboBox CB_MX_SPDIF;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.GroupBox groupBox48;
+        private System.Windows.Forms.ComboBox User_define_MV;
+        private System.Windows.Forms.Button Save_MV_memory;
+        private System.Windows.Forms.Button Load_MV_memory;
+        private System.Windows.Forms.GroupBox groupBox9;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.CheckBox OAMute_mixer;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.CheckBox O4Mute_mixer;
+        private System.Windows.Forms.CheckBox O3Mute_mixer;
+        private System.Windows.Forms.CheckBox O2Mute_mixer;
+        private System.Windows.Forms.CheckBox O1Mute_mixer;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Panel mvPanel;
+        private System.Windows.Forms.GroupBox groupBox22;
+        private System.Windows.Forms.Button mv_set;
+        private System.Windows.Forms.Button mv_apply;
+        private System.Windows.Forms.TextBox mv_x;
+        private System.Windows.Forms.TextBox mv_y;
+        private System.Windows.Forms.TextBox mv_w;
+        private System.Windows.Forms.TextBox mv_h;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.ComboBox CB_MX_Audio;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.ComboBox RES_Output_MV;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.GroupBox GB_Preset;
+        private System.Windows.Forms.Button MV_P8;
+        private System.Windows.Forms.Button MV_P7;
+        private System.Windows.Forms.Button MV_P6;
+        private System.Windows.Forms.Button MV_P5;
+        private System.Windows.Forms.Button MV_P4;
+        private System.Windows.Forms.Button MV_P3;
+        private System.Windows.Forms.Button MV_P2;
+        private System.Windows.Forms.Button MV_P1;
+        private System.Windows.Forms.Button BN_PresetSave;
+        private System.Windows.Forms.ComboBox CB_Preset_Save;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.RadioButton RB_MV2;
+        private System.Windows.Forms.RadioButton RB_MV1;
+        private System.Windows.Forms.GroupBox groupBox26;
+        private System.Windows.Forms.ComboBox mx4_srcSel;
+        private System.Windows.Forms.ComboBox mx3_srcSel;
+        private System.Windows.Forms.ComboBox mx2_srcSel;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.ComboBox mx1_srcSel;
+        private System.Windows.Forms.GroupBox WindowsLayerControl;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.RadioButton mv1;
+        private System.Windows.Forms.RadioButton mv2;
+        private System.Windows.Forms.RadioButton mv3;
+        private System.Windows.Forms.RadioButton mv4;
+        private System.Windows.Forms.GroupBox groupBox25;
+        private System.Windows.Forms.CheckBox mv_borderEnable;
+        private System.Windows.Forms.Label T_MxBrThickness;
+        private System.Windows.Forms.Button BN_BorderColor;
+        private MB.Controls.ColorSlider S_MxBrThickness;
+        private System.Windows.Forms.Label Text_BorderColor;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.ComboBox CB_VW_flip4;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.ComboBox CB_VW_flip3;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.ComboBox CB_VW_flip2;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.ComboBox CB_VW_flip1;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.ComboBox CB_VW_SPDIF;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.ComboBox CB_VW_Audio;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.GroupBox VW_GB_UserDefine;
+        private System.Windows.Forms.Button Load_VW_memory;
+        private System.Windows.Forms.Button Save_VW_memory;
+        private System.Windows.Forms.ComboBox User_define_VW;
+        private System.Windows.Forms.GroupBox GroupVW_Display;
+        private System.Windows.Forms.RadioButton VW_Mode_RX4;
+        private System.Windows.Forms.RadioButton VW_Mode_RX3;
+        private System.Windows.Forms.RadioButton VW_Mode_RX2;
+        private System.Windows.Forms.RadioButton VW_Mode_RX1;
+        private System.Windows.Forms.RadioButton VW_Mode_Off;
+        private System.Windows.Forms.ComboBox RES_Output_VW;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Panel VW_Panel_Position;
+        private System.Windows.Forms.Button vw_set1;
+        private System.Windows.Forms.Label LB_Rect_Width;
+        private System.Windows.Forms.Label LB_Rect_Height;
+        private System.Windows.Forms.Label LB_Rect_VS;
+        private System.Windows.Forms.Label LB_Rect_HS;
+        private System.Windows.Forms.RadioButton VW1;
+        private System.Windows.Forms.TextBox TB_Rect_HS;
+        private System.Windows.Forms.TextBox TB_Rect_Height;
+        private System.Windows.Forms.RadioButton VW2;
+        private System.Windows.Forms.RadioButton VW4;
+        private System.Windows.Forms.TextBox TB_Rect_Width;
+        private System.Windows.Forms.RadioButton VW3;
+        private System.Windows.Forms.TextBox TB_Rect_VS;
+        private System.Windows.Forms.TextBox TB_FINETUNE_R;
+        private System.Windows.Forms.Panel VW_Panel;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.ComboBox VW_source_res;
+        private System.Windows.Forms.TextBox TB_FINETUNE_L;
+        private System.Windows.Forms.TextBox TB_FINETUNE_B;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.TextBox TB_FINETUNE_T;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.TextBox TB_DIVS;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.TextBox TB_DIVV;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.TextBox TB_DIVH;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.GroupBox GB_VideoWallPreset;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Button VW_P8;
+        private System.Windows.Forms.Button VW_P7;
+        private System.Windows.Forms.Button VW_P6;
+        private System.Windows.Forms.Button VW_P5;
+        private System.Windows.Forms.Button VW_P4;
+        private System.Windows.Forms.Button VW_P3;
+        private System.Windows.Forms.Button VW_P2;
+        private System.Windows.Forms.Button VW_P1;
+        private System.Windows.Forms.Button VW_Preset_Save;
+        private System.Windows.Forms.ComboBox CB_VW_Preset_Save;
+        private System.Windows.Forms.GroupBox GB_VideoAdjust;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.RadioButton RB_ROT_8PX;
+        private System.Windows.Forms.RadioButton RB_ROT_4PX;
+        private System.Windows.Forms.RadioButton RB_ROT_2PX;
+        private System.Windows.Forms.Button VWR_Right_N;
+        private System.Windows.Forms.Button VWR_Right_P;
+        private System.Windows.Forms.Button VWR_Left_N;
+        private System.Windows.Forms.Button VWR_Left_P;
+        private System.Windows.Forms.Button VWR_Botton_N;
+        private System.Windows.Forms.Button VWR_Botton_P;
+        private System.Windows.Forms.Button VWR_Top_N;
+        private System.Windows.Forms.Button VWR_Top_P;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Panel ROT_Shift_Panel;
+        private System.Windows.Forms.Button VWR_Horizontal_N;
+        private System.Windows.Forms.Button VWR_Horizontal_P;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Button VWR_Vertical_N;
+        private System.Windows.Forms.Button VWR_Vertical_P;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.TabPage tabPage8;
+        private System.Windows.Forms.GroupBox groupBox24;
+        private System.Windows.Forms.Button LoadEDID;
+        private System.Windows.Forms.Button UserEDID;
+        private System.Windows.Forms.TextBox EDIDFilePath;
+        private System.Windows.Forms.Label EDIDFile_L;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.ComboBox CB_UserEDID;
+        private System.Windows.Forms.GroupBox groupBox8;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.ComboBox EDID_RX4;
+        private System.Windows.Forms.ComboBox EDID_RX3;
+        private System.Windows.Forms.ComboBox EDID_RX2;
+        private System.Windows.Forms.ComboBox EDID_RX1;
+        private System.Windows.Forms.TabPage tabPage4;
+        private System.Windows.Forms.TabControl tabSwitcher;
+        private System.Windows.Forms.TabPage SwitcherCtrl;
+        private System.Windows.Forms.ComboBox MX_TYPE_OUT4;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.ComboBox MX_TYPE_OUT2;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.ComboBox MX_TYPE_OUT1;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.ComboBox MX_TYPE_OUT3;
+        private System.Windows.Forms.Button switcherMode;
+        private System.Windows.Forms.GroupBox groupBox30;
+        private System.Windows.Forms.Button SW_USK_AIR;
+        private System.Windows.Forms.Button SW_Key;
+        private System.Windows.Forms.Button SW_VIDEO;
+        private System.Windows.Forms.GroupBox groupBox29;
+        private System.Windows.Forms.Button KEY_CH4;
+        private System.Windows.Forms.Button KEY_CH3;
+        private System.Windows.Forms.Button KEY_CH2;
+        private System.Windows.Forms.Button KEY_CH1;
+        private System.Windows.Forms.Label textAutoTime;
+        private System.Windows.Forms.NumericUpDown AutoTime;
+        private System.Windows.Forms.GroupBox groupBox28;
+        private System.Windows.Forms.Button SW_TransWIPE;
+        private System.Windows.Forms.Button SW_TransMIX;
+        private System.Windows.Forms.Button SW_Cut;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.Button PVW_CH4;
+        private System.Windows.Forms.Button PVW_CH3;
+        private System.Windows.Forms.Button PVW_CH2;
+        private System.Windows.Forms.Button PVW_CH1;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.Button PGM_CH4;
+        private System.Windows.Forms.Button PGM_CH3;
+        private System.Windows.Forms.Button PGM_CH2;
+        private System.Windows.Forms.Button PGM_CH1;
+        private System.Windows.Forms.Button SW_Auto;
+        private MB.Controls.ColorSlider switchBar;
+        private System.Windows.Forms.TabPage USK;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label72;
+        private MB.Controls.ColorSlider CS_KeyAngle;
+        private MB.Controls.ColorSlider CS_KeyHue;
+        private System.Windows.Forms.RadioButton RB_BlueKey;
+        private System.Windows.Forms.RadioButton RB_GreenKey;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.TabPage DSK;
+        private System.Windows.Forms.GroupBox groupBox34;
+        private System.Windows.Forms.Label DSK_PVW_Value;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label DSK_PGM_Value;
+        private MB.Controls.ColorSlider DSK_PGM_Level;
+        private MB.Controls.ColorSlider DSK_PVW_Level;
+        private System.Windows.Forms.CheckBox LKEY_EnablePVW;
+        private System.Windows.Forms.CheckBox LKEY_EnablePGM;
+        private System.Windows.Forms.CheckBox LKEY_EnableAll;
+        private System.Windows.Forms.GroupBox groupBox32;
+        private System.Windows.Forms.Label LumaKeyTolerance_U;
+        private System.Windows.Forms.Label LumaKeyTolerance_D;
+        private System.Windows.Forms.Label label64;
+        private MB.Controls.ColorSlider LKEY_UpLimitBar;
+        private MB.Controls.ColorSlider LKEY_DownLimitBar;
+        private System.Windows.Forms.GroupBox groupBox31;
+        private System.Windows.Forms.Button LKEY_CH4;
+        private System.Windows.Forms.Button LKEY_CH3;
+        private System.Windows.Forms.Button LKEY_CH2;
+        private System.Windows.Forms.Button LKEY_CH1;
+        private System.Windows.Forms.TabPage SW_WIPE;
+        private System.Windows.Forms.Button PatternSoftnessReset;
+        private System.Windows.Forms.Label PatternSoftnessValue;
+        private System.Windows.Forms.Label label65;
+        private MB.Controls.ColorSlider PatternSoftnessBar;
+        private System.Windows.Forms.GroupBox groupBox33;
+        private System.Windows.Forms.RadioButton R_WIPE27;
+        private System.Windows.Forms.RadioButton R_WIPE26;
+        private System.Windows.Forms.RadioButton R_WIPE25;
+        private System.Windows.Forms.RadioButton R_WIPE24;
+        private System.Windows.Forms.RadioButton R_WIPE23;
+        private System.Windows.Forms.RadioButton R_WIPE22;
+        private System.Windows.Forms.RadioButton R_WIPE21;
+        private System.Windows.Forms.RadioButton R_WIPE20;
+        private System.Windows.Forms.RadioButton R_WIPE19;
+        private System.Windows.Forms.RadioButton R_WIPE18;
+        private System.Windows.Forms.RadioButton R_WIPE17;
+        private System.Windows.Forms.RadioButton R_WIPE16;
+        private System.Windows.Forms.RadioButton R_WIPE15;
+        private System.Windows.Forms.RadioButton R_WIPE14;
+        private System.Windows.Forms.RadioButton R_WIPE13;
+        private System.Windows.Forms.RadioButton R_WIPE12;
+        private System.Windows.Forms.RadioButton R_WIPE11;
+        private System.Windows.Forms.RadioButton R_WIPE10;
+        private System.Windows.Forms.RadioButton R_WIPE9;
+        private System.Windows.Forms.RadioButton R_WIPE8;
+        private System.Windows.Forms.RadioButton R_WIPE7;
+        private System.Windows.Forms.RadioButton R_WIPE6;
+        private System.Windows.Forms.RadioButton R_WIPE5;
+        private System.Windows.Forms.RadioButton R_WIPE4;
+        private System.Windows.Forms.RadioButton R_WIPE3;
+        private System.Windows.Forms.RadioButton R_WIPE2;
+        private System.Windows.Forms.RadioButton R_WIPE1;
+        private System.Windows.Forms.TabPage TabCrop;
+        private System.Windows.Forms.CheckBox CB_PIP_MODE;
+        private System.Windows.Forms.ComboBox CHROMA_RES;
+        private System.Windows.Forms.ComboBox PGM_RES;
+        private MB.Controls.ColorSlider CropSilder3;
+        private MB.Controls.ColorSlider CropSilder;
+        private System.Windows.Forms.ComboBox CropSrcSize;
+        private System.Windows.Forms.TextBox Crop_H;
+        private System.Windows.Forms.TextBox Crop_W;
+        private System.Windows.Forms.TextBox Crop_Y;
+        private System.Windows.Forms.TextBox Crop_X;
+        private System.Windows.Forms.TabPage tabPage6;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label Status_IN4_HDCP;
+        private System.Windows.Forms.Label Status_IN4_Depth;
+        private System.Windows.Forms.Label Status_IN4_CSC;
+        private System.Windows.Forms.Label Status_IN4_R;
+        private System.Windows.Forms.Label Status_IN4_C;
+        private System.Windows.Forms.Label Status_IN3_HDCP;
+        private System.Windows.Forms.Label Status_IN3_Depth;
+        private System.Windows.Forms.Label Status_IN3_CSC;
+        private System.Windows.Forms.Label Status_IN3_R;
+        private System.Windows.Forms.Label Status_IN3_C;
+        private System.Windows.Forms.Label Status_IN2_HDCP;
+        private System.Windows.Forms.Label Status_IN2_Depth;
+        private System.Windows.Forms.Label Status_IN2_CSC;
+        private System.Windows.Forms.Label Status_IN2_R;
+        private System.Windows.Forms.Label Status_IN2_C;
+        private System.Windows.Forms.Label Status_IN1_HDCP;
+        private System.Windows.Forms.Label Status_IN1_Depth;
+        private System.Windows.Forms.Label Status_IN1_CSC;
+        private System.Windows.Forms.Label Status_IN1_R;
+        private System.Windows.Forms.Label Status_IN1_C;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.TabPage tabPage7;
+        private System.Windows.Forms.TabControl tabGraphic;
+        private System.Windows.Forms.TabPage tabCursor;
+        private System.Windows.Forms.GroupBox groupBox20;
+        private System.Windows.Forms.RadioButton RB_Cursor_Off;
+        private System.Windows.Forms.RadioButton RB_Cursor_On;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.ComboBox CB_Cursor_Output_Res;
+        private System.Windows.Forms.Button BN_Auto;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label MouseY;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label MouseX;
+        private System.Windows.Forms.Panel MousePanel;
+        private System.Windows.Forms.TabPage tabLabel;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.Button BN_FirmwareUpdate;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.RadioButton RB_HDCP_IN4_OFF;
+        private System.Windows.Forms.RadioButton RB_HDCP_IN4_ON;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.RadioButton RB_HDCP_IN3_OFF;
+        private System.Windows.Forms.RadioButton RB_HDCP_IN3_ON;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.RadioButton RB_HDCP_IN2_ON;
+        private System.Windows.Forms.RadioButton RB_HDCP_IN2_OFF;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.RadioButton RB_HDCP_IN1_OFF;
+        private System.Windows.Forms.RadioButton RB_HDCP_IN1_ON;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Button BN_FactoryReset;
+        private System.Windows.Forms.GroupBox groupBox37;
+        private System.Windows.Forms.Button BN_IP_Write;
+        private System.Windows.Forms.Button BN_IP_Read;
+        private System.Windows.Forms.RadioButton StaticMode;
+        private System.Windows.Forms.RadioButton DHCP;
+        private System.Windows.Forms.Label Mask_L;
+        private IPAddressControlLib.IPAddressControl Mask;
+        private System.Windows.Forms.Label Gateway_L;
+        private IPAddressControlLib.IPAddressControl Gateway;
+        private System.Windows.Forms.Label IP_L;
+        private IPAddressControlLib.IPAddressControl IPAddress;
+        private System.Windows.Forms.GroupBox groupBox7;
+        private System.Windows.Forms.ComboBox CB_HDCP_TX;
+        private System.Windows.Forms.RadioButton HDCP_On_2;
+        private System.Windows.Forms.RadioButton HDCP_Off;
+        private System.Windows.Forms.RadioButton HDCP_On;
+        private System.Windows.Forms.RadioButton HDCP_Follow;
+        private System.Windows.Forms.GroupBox groupBox36;
+        private System.Windows.Forms.Label Text_RX_FR;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label Text_DB1_FR;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Button BN_Version;
+        private System.Windows.Forms.Label Text_FR;
+        private System.Windows.Forms.ColorDialog colorDialog1;
+        private System.Windows.Forms.Timer autoMouseTimer;
+        private System.Windows.Forms.GroupBox Group_DeviceMode;
+        private System.Windows.Forms.RadioButton dev_seamless;
+        private System.Windows.Forms.RadioButton dev_videowall;
+        private System.Windows.Forms.RadioButton dev_multiview;
+        private System.Windows.Forms.RadioButton dev_matrix;
+        private System.Windows.Forms.Timer CropTimer;
+        private System.Windows.Forms.PictureBox Update_Status;
+        private System.Windows.Forms.PictureBox PIPR_L_s;
+        private System.Windows.Forms.PictureBox UD;
+        private System.Windows.Forms.PictureBox PIP3;
+        private System.Windows.Forms.PictureBox PIP;
+        private System.Windows.Forms.PictureBox PIPU_D_s;
+        private System.Windows.Forms.PictureBox PIP_1_2_L;
+        private System.Windows.Forms.PictureBox PIP_1_2_U;
+        private System.Windows.Forms.PictureBox PIP1;
+        private System.Windows.Forms.PictureBox PIPR_L;
+        private System.Windows.Forms.PictureBox PIPU_D;
+        private System.Windows.Forms.PictureBox PIP_1_3_L;
+        private System.Windows.Forms.PictureBox PIP_1_3_U;
+        private System.Windows.Forms.PictureBox PIP_2X2;
+        private System.Windows.Forms.PictureBox Layer1;
+        private System.Windows.Forms.PictureBox Layer4;
+        private System.Windows.Forms.PictureBox Layer2;
+        private System.Windows.Forms.PictureBox Layer3;
+        private System.Windows.Forms.PictureBox VW1x1;
+        private System.Windows.Forms.PictureBox VW1x4;
+        private System.Windows.Forms.PictureBox VW1x3;
+        private System.Windows.Forms.PictureBox VW1x2;
+        private System.Windows.Forms.PictureBox VW4x1;
+        private System.Windows.Forms.PictureBox VW3x1;
+        private System.Windows.Forms.PictureBox VW2x1;
+        private System.Windows.Forms.PictureBox VW2x2;
+        private System.Windows.Forms.PictureBox KEY_HUE;
+        private System.Windows.Forms.PictureBox P_WIPE27;
+        private System.Windows.Forms.PictureBox P_WIPE26;
+        private System.Windows.Forms.PictureBox P_WIPE25;
+        private System.Windows.Forms.PictureBox P_WIPE24;
+        private System.Windows.Forms.PictureBox P_WIPE23;
+        private System.Windows.Forms.PictureBox P_WIPE22;
+        private System.Windows.Forms.PictureBox P_WIPE21;
+        private System.Windows.Forms.PictureBox P_WIPE20;
+        private System.Windows.Forms.PictureBox P_WIPE19;
+        private System.Windows.Forms.PictureBox P_WIPE18;
+        private System.Windows.Forms.PictureBox P_WIPE17;
+        private System.Windows.Forms.PictureBox P_WIPE16;
+        private System.Windows.Forms.PictureBox P_WIPE8;
+        private System.Windows.Forms.PictureBox P_WIPE15;
+        private System.Windows.Forms.PictureBox P_WIPE14;
+        private System.Windows.Forms.PictureBox P_WIPE13;
+        private System.Windows.Forms.PictureBox P_WIPE12;
+        private System.Windows.Forms.PictureBox P_WIPE11;
+        private System.Windows.Forms.PictureBox P_WIPE10;
+        private System.Windows.Forms.PictureBox P_WIPE9;
+        private System.Windows.Forms.PictureBox P_WIPE7;
+        private System.Windows.Forms.PictureBox P_WIPE6;
+        private System.Windows.Forms.PictureBox P_WIPE5;
+        private System.Windows.Forms.PictureBox P_WIPE4;
+        private System.Windows.Forms.PictureBox P_WIPE3;
+        private System.Windows.Forms.PictureBox P_WIPE2;
+        private System.Windows.Forms.PictureBox P_WIPE1;
+        private System.Windows.Forms.PictureBox PIC_Clear;
+        private System.Windows.Forms.PictureBox PIC_Setting;
+        private System.Windows.Forms.PictureBox PIC_RS232_RS485;
+        private System.Windows.Forms.PictureBox PIC_CLOSE;
+        private System.Windows.Forms.PictureBox PIC_OPEN;
+        private System.Windows.Forms.PictureBox PIC_LoadFile;
+        private System.Windows.Forms.PictureBox PIC_Send;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private System.Windows.Forms.PictureBox pictureBox4;
+        private System.Windows.Forms.PictureBox pictureBox5;
+        private System.Windows.Forms.PictureBox pictureBox6;
+        private System.Windows.Forms.PictureBox pictureBox7;
+    }
 }
