@@ -14,8 +14,6 @@ namespace SerialCom
 {
     public partial class SerialComApps : System.Windows.Forms.Form
     {
-        #region Segment 3
-
         /// <summary>
         /// Flip, input, preset and shift controls share handlers, so each handler must check its
         /// sender.
@@ -1584,7 +1582,5 @@ namespace SerialCom
             this.KEY_CH4.Size = new System.Drawing.Size(58, 57);
             this.KEY_CH4.TabIndex = 97;
         }
-
-        #endregion
     }
 }
