@@ -167,7 +167,7 @@ namespace SerialCom
                 VW.srcInfo[i].depth = rxData[at + 3];
                 VW.srcInfo[i].hdcp = rxData[at + 4];
             }
-            Update_Input_Status();
+            updateInputStatusGUI();
             return true;
         }
 

@@ -980,7 +980,7 @@ namespace SerialCom
             this.mvPanel.Name = "mvPanel";
             this.mvPanel.Size = new System.Drawing.Size(400, 223);
             this.mvPanel.TabIndex = 88;
-            this.mvPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.drawMv_Mouseup);
+            this.mvPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.mvPanel_MouseMove);
             // 
             // groupBox22
             // 
@@ -1569,7 +1569,7 @@ namespace SerialCom
             this.BN_BorderColor.TabIndex = 6;
             this.BN_BorderColor.Text = "Color";
             this.BN_BorderColor.UseVisualStyleBackColor = true;
-            this.BN_BorderColor.Click += new System.EventHandler(this.button1_Click);
+            this.BN_BorderColor.Click += new System.EventHandler(this.BN_BorderColor_Click);
             // 
             // S_MxBrThickness
             // 

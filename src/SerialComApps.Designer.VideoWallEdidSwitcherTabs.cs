@@ -543,7 +543,7 @@ namespace SerialCom
             this.VW_Panel.Name = "VW_Panel";
             this.VW_Panel.Size = new System.Drawing.Size(395, 240);
             this.VW_Panel.TabIndex = 1;
-            this.VW_Panel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.VW_Panel_MouseUp);
+            this.VW_Panel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.VW_Panel_MouseMove);
             // 
             // label9
             // 

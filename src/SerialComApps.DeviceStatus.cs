@@ -11,7 +11,7 @@ namespace SerialCom
 {
     public partial class SerialComApps : Form
     {
-        private void Update_Input_Status()
+        private void updateInputStatusGUI()
         {
             string[] s = {
                 "No Signal ",
@@ -324,7 +324,7 @@ namespace SerialCom
             }
             else
             {
-                PIP_defaultLayoutDispaly(dev.mvMode, 4);
+                PIP_defaultLayoutDisplay(dev.mvMode, 4);
                 for (i = 0; i < 4; ++i)
                 {
                     MvWindowTmp[i].src = MvDefault[i].src;
@@ -382,7 +382,7 @@ namespace SerialCom
         /// This uses the same code table as updateOutputResolutionData. When the flag is true it
         /// returns the width, otherwise the height.
         /// </summary>
-        private int getOutputResolutionData(int Res, bool widthJeight)
+        private int getOutputResolutionData(int Res, bool width)
         {
             switch (Res)
             {
@@ -393,7 +393,7 @@ namespace SerialCom
                 case 107:
                 case 108:
                 case 109:
-                    return (widthJeight == true) ? 4096 : 2160;
+                    return (width == true) ? 4096 : 2160;
                 case 94:
                 case 95:
                 case 96:
@@ -401,16 +401,16 @@ namespace SerialCom
                 case 99:
                 case 100:
                 case 101:
-                    return (widthJeight == true) ? 3840 : 2160;
+                    return (width == true) ? 3840 : 2160;
                 case 66:
                 case 69:
                 case 73:
                 case 74:
-                    return (widthJeight == true) ? 1920 : 1080;
+                    return (width == true) ? 1920 : 1080;
                 case 47:
-                    return (widthJeight == true) ? 1280 : 720;
+                    return (width == true) ? 1280 : 720;
                 default:
-                    return (widthJeight == true) ? 1920 : 1080;
+                    return (width == true) ? 1920 : 1080;
             }
         }
 
@@ -958,7 +958,7 @@ namespace SerialCom
             updateMultiviewSourceSelection();
             UpdateLayerImage();
             updateMultiviewBorderCtrl();
-            update_MultiviewWindowLayput();
+            update_MultiviewWindowLayout();
         }
 
         private void updateVideoWallGUI()
@@ -1071,12 +1071,12 @@ namespace SerialCom
             {
                 // byte.Parse throws if the thickness text is empty or not a number in 0 to 255.
                 MvWindow[index].brThickness = byte.Parse(T_MxBrThickness.Text);
-                modifyMxierBorder(index, mv_borderEnable.Checked, MvWindow[index].brColor, MvWindow[index].brThickness);
+                modifyMixerBorder(index, mv_borderEnable.Checked, MvWindow[index].brColor, MvWindow[index].brThickness);
             }
             else
             {
                 MvWindow2[index].brThickness = byte.Parse(T_MxBrThickness.Text);
-                modifyMxierBorder(index, mv_borderEnable.Checked, MvWindow2[index].brColor, MvWindow2[index].brThickness);
+                modifyMixerBorder(index, mv_borderEnable.Checked, MvWindow2[index].brColor, MvWindow2[index].brThickness);
             }
         }
 
@@ -1088,13 +1088,13 @@ namespace SerialCom
             {
                 MvWindow[index].brEnable = mv_borderEnable.Checked;
                 MvWindow[index].brThickness = byte.Parse(T_MxBrThickness.Text);
-                modifyMxierBorder(index, MvWindow[index].brEnable, MvWindow[index].brColor, MvWindow[index].brThickness);
+                modifyMixerBorder(index, MvWindow[index].brEnable, MvWindow[index].brColor, MvWindow[index].brThickness);
             }
             else
             {
                 MvWindow2[index].brEnable = mv_borderEnable.Checked;
                 MvWindow2[index].brThickness = byte.Parse(T_MxBrThickness.Text);
-                modifyMxierBorder(index, MvWindow2[index].brEnable, MvWindow2[index].brColor, MvWindow2[index].brThickness);
+                modifyMixerBorder(index, MvWindow2[index].brEnable, MvWindow2[index].brColor, MvWindow2[index].brThickness);
             }
         }
     }

@@ -25,7 +25,7 @@ namespace SerialCom
 
         /// <summary>
         /// The pictures in layout mode order: UD is the user-defined mode 1, which keeps the
-        /// windows as they are, and PIP1 .. PIP3 are PIP_defaultLayoutDispaly's modes 1 to 12.
+        /// windows as they are, and PIP1 .. PIP3 are PIP_defaultLayoutDisplay's modes 1 to 12.
         /// </summary>
         private void PIP_mode_Click(object sender, EventArgs e)
         {
@@ -43,7 +43,7 @@ namespace SerialCom
             SendHexCommand(new byte[] { MixerModeCommand, 0x01, multiviewMode });
             MixerUserDefineMode();
             // Mode 13 keeps the geometry and only pushes it.
-            PIP_defaultLayoutDispaly((mode == 0) ? 13 : mode, forceWind);
+            PIP_defaultLayoutDisplay((mode == 0) ? 13 : mode, forceWind);
         }
 
         private void markLayoutPicture(PictureBox picture)
@@ -129,11 +129,11 @@ namespace SerialCom
             win[index].posY = value[1];
             win[index].posW = value[2];
             win[index].posH = value[3];
-            update_MultiviewWindowLayput();
+            update_MultiviewWindowLayout();
         }
 
         /// <summary>Moving with the left button held centres the chosen window on the pointer.</summary>
-        private void drawMv_Mouseup(object sender, MouseEventArgs e)
+        private void mvPanel_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left || UartIsOpen == false)
                 return;
@@ -145,7 +145,7 @@ namespace SerialCom
             win[index].posY = Math.Max(0, Math.Min(y, dev.mvHeight - win[index].posH));
             mv_x.Text = win[index].posX.ToString();
             mv_y.Text = win[index].posY.ToString();
-            update_MultiviewWindowLayput();
+            update_MultiviewWindowLayout();
         }
 
         private void mv_sourceSelect_SelectionChangeCommitted(object sender, EventArgs e)
@@ -161,7 +161,7 @@ namespace SerialCom
             SendHexCommand(new byte[] { MixerSourceCommand, 0x03, mixerIndex(), (byte)index, win[index].src });
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void BN_BorderColor_Click(object sender, EventArgs e)
         {
             MultiviewInfo[] win = mixerWindows();
             int index = selectedMixerWindow();
@@ -170,7 +170,7 @@ namespace SerialCom
                 return;
             win[index].brColor = colorDialog1.Color;
             Text_BorderColor.BackColor = colorDialog1.Color;
-            modifyMxierBorder(index, win[index].brEnable, win[index].brColor, win[index].brThickness);
+            modifyMixerBorder(index, win[index].brEnable, win[index].brColor, win[index].brThickness);
         }
 
         private void MV_P1_Click(object sender, EventArgs e)
@@ -227,7 +227,7 @@ namespace SerialCom
         }
 
         /// <summary>Draws the chosen window set into mvPanel and sends its geometry to the device.</summary>
-        private void update_MultiviewWindowLayput()
+        private void update_MultiviewWindowLayout()
         {
             MultiviewInfo[] win = mixerWindows();
             drawMixerWindows();
@@ -322,7 +322,7 @@ namespace SerialCom
             Text_BorderColor.BackColor = win.brColor;
         }
 
-        private void modifyMxierBorder(int index, bool enable, System.Drawing.Color color, byte thickness)
+        private void modifyMixerBorder(int index, bool enable, System.Drawing.Color color, byte thickness)
         {
             if (UartIsOpen == false)
             {

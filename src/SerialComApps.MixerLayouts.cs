@@ -10,9 +10,9 @@ namespace SerialCom
 		/// <summary>
 		/// Recomputes MvWindow/MvWindow2 geometry for layout `mode` so that `focus` picks which
 		/// window index takes the main slot, then pushes the result with
-		/// update_MultiviewWindowLayput. Any focus outside 0..4 returns before anything is changed.
+		/// update_MultiviewWindowLayout. Any focus outside 0..4 returns before anything is changed.
 		/// </summary>
-		private void PIP_defaultLayoutDispaly(int mode, int focus)
+		private void PIP_defaultLayoutDisplay(int mode, int focus)
 		{
 			System.Console.WriteLine(mode);
 			System.Console.WriteLine(focus);
@@ -985,7 +985,7 @@ namespace SerialCom
 
 			}
 			// This is reached for any mode 1..13 or unknown mode, as long as focus was valid.
-			update_MultiviewWindowLayput();
+			update_MultiviewWindowLayout();
 
 		}
 
@@ -1053,7 +1053,7 @@ namespace SerialCom
 			PIP3.Image = Properties.Resources.PIP3;
 
 			m_Port.SendData(SendBuffer,0,SendBuffer.Length);
-			// Mode 13 makes PIP_defaultLayoutDispaly keep the geometry read below and only push
+			// Mode 13 makes PIP_defaultLayoutDisplay keep the geometry read below and only push
 			// it.
 			multiviewMode = 13;
 			dev.mvMode=multiviewMode;
@@ -1095,7 +1095,7 @@ namespace SerialCom
 			
 			// Focus 0 is valid, so the early return is skipped and the layout update runs.
 			forceWind = 0;
-			PIP_defaultLayoutDispaly((int)multiviewMode, (int)forceWind);
+			PIP_defaultLayoutDisplay((int)multiviewMode, (int)forceWind);
 			// Blocks the UI thread for 3 s after the update.
 			System.Threading.Thread.Sleep(3000);			
 			

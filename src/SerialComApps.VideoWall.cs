@@ -65,9 +65,9 @@ namespace SerialCom
             vwSetRect(vwSelected(), x, y, w, h);
         }
 
-        /// <summary>Wired to the panel's MouseMove: dragging with the left button moves the
-        /// chosen output's rectangle, keeping its size, to be centred under the pointer.</summary>
-        private void VW_Panel_MouseUp(object sender, MouseEventArgs e)
+        /// <summary>Dragging with the left button moves the chosen output's rectangle, keeping its
+        /// size, to be centred under the pointer.</summary>
+        private void VW_Panel_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left || UartIsOpen == false)
                 return;

@@ -126,7 +126,7 @@ namespace SerialCom.Tests
             Layout("UD");
             ChooseWindow("mv4");
             Size panel = app.Run(() => app.Get<Panel>("mvPanel").Size);
-            Action<MouseButtons> drag = b => app.Run(() => app.Call("drawMv_Mouseup", app.Get<Panel>("mvPanel"), new MouseEventArgs(b, 0, 0, panel.Height / 2, 0)));
+            Action<MouseButtons> drag = b => app.Run(() => app.Call("mvPanel_MouseMove", app.Get<Panel>("mvPanel"), new MouseEventArgs(b, 0, 0, panel.Height / 2, 0)));
 
             Assert.Empty(App.LogOf(() => drag(MouseButtons.None)));
             string[] log = App.LogOf(() => drag(MouseButtons.Left));
@@ -171,7 +171,7 @@ namespace SerialCom.Tests
             app.Run(() => answer.Start());
             string[] log = App.LogOf(() =>
             {
-                app.Click("button1_Click", "BN_BorderColor");
+                app.Click("BN_BorderColor_Click", "BN_BorderColor");
                 app.Run(() =>
                 {
                     app.Get<MB.Controls.ColorSlider>("S_MxBrThickness").Value = 6;

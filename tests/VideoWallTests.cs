@@ -178,8 +178,8 @@ namespace SerialCom.Tests
             Pick("VW4", "Btn_ViewTV_Click");
             Size panel = app.Run(() => app.Get<Panel>("VW_Panel").Size);
             MouseEventArgs centre = new MouseEventArgs(MouseButtons.Left, 0, panel.Width / 2, panel.Height / 2, 0);
-            string[] idle = App.LogOf(() => app.Click("VW_Panel_MouseUp", "VW_Panel", new MouseEventArgs(MouseButtons.None, 0, 10, 10, 0)));
-            string[] log = App.LogOf(() => app.Click("VW_Panel_MouseUp", "VW_Panel", centre));
+            string[] idle = App.LogOf(() => app.Click("VW_Panel_MouseMove", "VW_Panel", new MouseEventArgs(MouseButtons.None, 0, 10, 10, 0)));
+            string[] log = App.LogOf(() => app.Click("VW_Panel_MouseMove", "VW_Panel", centre));
 
             Assert.Empty(idle);
             Assert.Single(log, l => l.StartsWith("52 wall output 4 -> divX 2 divY 2 divS 3 shifts U-27"));
