@@ -13,100 +13,15 @@ namespace SerialCom
     {
         private void updateInputStatusGUI()
         {
-            string[] s = {
-                "No Signal ",
-                  "720x480I@60Hz   ",
-                "720x576I@50Hz   ",
-                 "720x480P@60Hz   ",
-                 "720x576P@50Hz   ",
-                 "1920x1080I60Hz  ",
-                 "1280x720P@60Hz  ",
-                 "1920x1080P@60Hz ",
-                 "640x480P@60Hz   ",
-                 "800x600P@60Hz   ",
-                 "1024x768P@60Hz  ",
-                 "1280x768P@60Hz  ",
-                 "1360x768P@60Hz  ",
-                 "1366x768P@60Hz  ",
-                 "1280x800P@60Hz  ",
-                  "1440x900P@60Hz  ",
-                 "1280x1024P@60Hz ",
-                 "1400x1050P@60Hz ",
-                 "1680x1050P@60Hz ",
-                 "1680x1050PRB@60Hz",
-                 "1600x1200P@60Hz ",
-                 "1920x1200P@60Hz ",
-                 "1920x1200PRB@60Hz",
-                "3840x2160P@24Hz ",
-                "3840x2160P@25Hz ",
-                "3840x2160P@30Hz ",
-                "640x350P@85Hz   ",
-                "640x400P@85Hz   ",
-                "640x480P@73Hz   ",
-                "640x480P@75Hz   ",
-                "640x480P@85Hz   ",
-                "720x400P@85Hz   ",
-                "800x600P@56Hz   ",
-                "800x600P@72Hz   ",
-                "800x600P@75Hz   ",
-                "800x600P@85Hz   ",
-                "1024x768I@42Hz  ",
-                "1024x768P@70Hz  ",
-                "1024x768P@75Hz  ",
-                "1024x768P@85Hz  ",
-                "1152x864P@75Hz  ",
-                "1280x768P@75Hz  ",
-                "1280x768P@85Hz  ",
-                "1280x960P@60Hz  ",
-                "1280x960P@85Hz  ",
-                "1280x1024P@60Hz ",
-                "1280x1024P@75Hz ",
-                "1280x1024P@85Hz ",
-                "1280x1024P@96Hz ",
-                "1365x1024P@60Hz ",
-                "1365x1024P@75Hz ",
-                "1600x1024P@60Hz ",
-                "1600x1200P@65Hz ",
-                "1600x1200P@70Hz ",
-                "1600x1200P@75Hz ",
-                "1600x1200P@85Hz ",
-                "1792x1344P@60Hz ",
-                "1792x1344P@75Hz ",
-                "1856x1392P@60Hz ",
-                "1856x1392P@75Hz ",
-                "1920x1080P@60Hz ",
-                "1920x1440P@60Hz ",
-                "1920x1440P@75Hz ",
-                "720x480I@30Hz   ",
-                "720x576I@25Hz   ",
-                "1280x720P@25Hz  ",
-                "1280x720P@50Hz  ",
-                "1920x1080P@50Hz ",
-                "1920x1080I@25Hz ",
-                "1920x1080I@30Hz ",
-                "1920x1080P@25Hz ",
-                "1920x1080P@24Hz ",
-                "1280x720P@30Hz  ",
-                "1920x1080P@30Hz ",
-                "4096x2160P@24Hz ",
-                "4096x2160P@25Hz ",
-                "4096x2160P@30Hz ",
-                "4096x2160P@50Hz ",
-                "4096x2160P@60Hz ",
-                "720x480I@60Hz   ",
-                "720x576I@50Hz   ",
-                "1920x1080I@50Hz ",
-                "1920x1080I@60Hz ",
-            };
             // A non-zero lock value means input 1 has a signal. Without a lock, its resolution,
             // colour space, depth and HDCP fields are blanked.
             if (VW.srcInfo[0].signalLock != 0)
             {
                 Status_IN1_C.Text = "O";
                 Status_IN1_R.Text = VW.srcInfo[0].src;
-                Status_IN1_CSC.Text = GetInputColorSpaceText((byte)VW.srcInfo[0].csc);
-                Status_IN1_Depth.Text = GetInputDepthText((byte)VW.srcInfo[0].depth);
-                Status_IN1_HDCP.Text = GetInputHDCPText((byte)VW.srcInfo[0].hdcp);
+                Status_IN1_CSC.Text = GetInputColorSpaceText(VW.srcInfo[0].csc);
+                Status_IN1_Depth.Text = GetInputDepthText(VW.srcInfo[0].depth);
+                Status_IN1_HDCP.Text = GetInputHDCPText(VW.srcInfo[0].hdcp);
             }
             else
             {
@@ -121,9 +36,9 @@ namespace SerialCom
             {
                 Status_IN2_C.Text = "O";
                 Status_IN2_R.Text = VW.srcInfo[1].src;
-                Status_IN2_CSC.Text = GetInputColorSpaceText((byte)VW.srcInfo[1].csc);
-                Status_IN2_Depth.Text = GetInputDepthText((byte)VW.srcInfo[1].depth);
-                Status_IN2_HDCP.Text = GetInputHDCPText((byte)VW.srcInfo[1].hdcp);
+                Status_IN2_CSC.Text = GetInputColorSpaceText(VW.srcInfo[1].csc);
+                Status_IN2_Depth.Text = GetInputDepthText(VW.srcInfo[1].depth);
+                Status_IN2_HDCP.Text = GetInputHDCPText(VW.srcInfo[1].hdcp);
             }
             else
             {
@@ -138,9 +53,9 @@ namespace SerialCom
             {
                 Status_IN3_C.Text = "O";
                 Status_IN3_R.Text = VW.srcInfo[2].src;
-                Status_IN3_CSC.Text = GetInputColorSpaceText((byte)VW.srcInfo[2].csc);
-                Status_IN3_Depth.Text = GetInputDepthText((byte)VW.srcInfo[2].depth);
-                Status_IN3_HDCP.Text = GetInputHDCPText((byte)VW.srcInfo[2].hdcp);
+                Status_IN3_CSC.Text = GetInputColorSpaceText(VW.srcInfo[2].csc);
+                Status_IN3_Depth.Text = GetInputDepthText(VW.srcInfo[2].depth);
+                Status_IN3_HDCP.Text = GetInputHDCPText(VW.srcInfo[2].hdcp);
             }
             else
             {
@@ -155,9 +70,9 @@ namespace SerialCom
             {
                 Status_IN4_C.Text = "O";
                 Status_IN4_R.Text = VW.srcInfo[3].src;
-                Status_IN4_CSC.Text = GetInputColorSpaceText((byte)VW.srcInfo[3].csc);
-                Status_IN4_Depth.Text = GetInputDepthText((byte)VW.srcInfo[3].depth);
-                Status_IN4_HDCP.Text = GetInputHDCPText((byte)VW.srcInfo[3].hdcp);
+                Status_IN4_CSC.Text = GetInputColorSpaceText(VW.srcInfo[3].csc);
+                Status_IN4_Depth.Text = GetInputDepthText(VW.srcInfo[3].depth);
+                Status_IN4_HDCP.Text = GetInputHDCPText(VW.srcInfo[3].hdcp);
             }
             else
             {
@@ -252,8 +167,7 @@ namespace SerialCom
             SendHexCommand(txData);
             Thread.Sleep(200);
 
-            int num = m_Port.GetReadBufferNum;
-            m_Port.ReadData(rxData, 0, num);
+            m_Port.ReadData(rxData, 0, m_Port.GetReadBufferNum);
 
             // Bytes 6 to 9 list window indexes from layer 0 to layer 3, and the first match wins.
             // A window index that appears in none of the four bytes keeps whatever layer it had
@@ -287,15 +201,15 @@ namespace SerialCom
                 // Each mixer window takes a 12-byte block starting at offset 10, and every
                 // coordinate is a big-endian 16-bit value, high byte first. For window 1 posX is
                 // built from bytes 22 and 23, so 0x07 and 0x80 give 1920.
-                MvWindow[i].posX = (int)(((int)rxData[12 * i + 10] << 8) + rxData[12 * i + 11]);
-                MvWindow[i].posY = (int)(((int)rxData[12 * i + 12] << 8) + rxData[12 * i + 13]);
-                MvWindow[i].posW = (int)(((int)rxData[12 * i + 14] << 8) + rxData[12 * i + 15]);
-                MvWindow[i].posH = (int)(((int)rxData[12 * i + 16] << 8) + rxData[12 * i + 17]);
+                MvWindow[i].posX = (rxData[12 * i + 10] << 8) + rxData[12 * i + 11];
+                MvWindow[i].posY = (rxData[12 * i + 12] << 8) + rxData[12 * i + 13];
+                MvWindow[i].posW = (rxData[12 * i + 14] << 8) + rxData[12 * i + 15];
+                MvWindow[i].posH = (rxData[12 * i + 16] << 8) + rxData[12 * i + 17];
                 // Bit 7 of the style byte is the border on/off flag and the low nibble is the
                 // thickness, so 0x85 means an enabled border 5 pixels thick.
                 MvWindow[i].brEnable = ((rxData[12 * i + 18] & (0x80)) > 0) ? true : false;
                 MvWindow[i].brThickness = (byte)(rxData[12 * i + 18] & (0x0F));
-                MvWindow[i].brColor = Color.FromArgb((int)rxData[12 * i + 19], (int)rxData[12 * i + 20], (int)rxData[12 * i + 21]);
+                MvWindow[i].brColor = Color.FromArgb(rxData[12 * i + 19], rxData[12 * i + 20], rxData[12 * i + 21]);
 
                 // The border colour and thickness are copied into the default layout too, so
                 // switching to a preset layout keeps the border the unit reported.
@@ -314,7 +228,8 @@ namespace SerialCom
             // Mode 1 is the user-defined layout. It keeps the window geometry exactly as read. Any
             // other mode redraws a built-in layout and stacks windows in index order, with window
             // i on layer i.
-            dev.mvMode = rxData[58];            if (dev.mvMode == 1)
+            dev.mvMode = rxData[58];
+            if (dev.mvMode == 1)
             {
                 MvWindowTmp[0] = MvWindow[0];
                 MvWindowTmp[1] = MvWindow[1];
@@ -444,7 +359,7 @@ namespace SerialCom
                 if (m_Port.GetReadBufferNum >= 1272)
                     break;
             }
-            if ((i = m_Port.ReadData(rxData, 0, 1272)) != 1272)
+            if (m_Port.ReadData(rxData, 0, 1272) != 1272)
             {
                 MessageBox.Show("Error");
                 return;
@@ -496,25 +411,25 @@ namespace SerialCom
                 // 150. This differs from the 12-byte layout that UpdateMixerStatus parses from its
                 // own reply.
                 MvWindow[i].src = rxData[120 + 15 * i];
-                MvWindow[i].posX = (int)(((int)rxData[121 + 15 * i] << 8) + rxData[122 + 15 * i]);
-                MvWindow[i].posY = (int)(((int)rxData[123 + 15 * i] << 8) + rxData[124 + 15 * i]);
-                MvWindow[i].posW = (int)(((int)rxData[125 + 15 * i] << 8) + rxData[126 + 15 * i]);
-                MvWindow[i].posH = (int)(((int)rxData[127 + 15 * i] << 8) + rxData[128 + 15 * i]);
+                MvWindow[i].posX = (rxData[121 + 15 * i] << 8) + rxData[122 + 15 * i];
+                MvWindow[i].posY = (rxData[123 + 15 * i] << 8) + rxData[124 + 15 * i];
+                MvWindow[i].posW = (rxData[125 + 15 * i] << 8) + rxData[126 + 15 * i];
+                MvWindow[i].posH = (rxData[127 + 15 * i] << 8) + rxData[128 + 15 * i];
                 MvWindow[i].brEnable = (rxData[129 + 15 * i] > 0) ? true : false;
                 MvWindow[i].brThickness = (byte)(rxData[130 + 15 * i] & 0xf);
-                MvWindow[i].brColor = Color.FromArgb((int)rxData[131 + 15 * i], (int)rxData[132 + 15 * i], (int)rxData[133 + 15 * i]);
+                MvWindow[i].brColor = Color.FromArgb(rxData[131 + 15 * i], rxData[132 + 15 * i], rxData[133 + 15 * i]);
                 MvWindow[i].layer = rxData[134 + 15 * i];
 
                 VW.dstInfo[i].src = rxData[321];
                 // Video wall output records are 11 bytes long starting at 323. Each holds divX,
                 // divY and divS, then four big-endian 16-bit values for SU, SD, SL and SR.
-                VW.dstInfo[i].divX = (byte)(rxData[323 + 11 * i]);
-                VW.dstInfo[i].divY = (byte)(rxData[324 + 11 * i]);
-                VW.dstInfo[i].divS = (byte)(rxData[325 + 11 * i]);
-                VW.dstInfo[i].SU = (int)((rxData[326 + 11 * i] << 8) + rxData[327 + 11 * i]);
-                VW.dstInfo[i].SD = (int)((rxData[328 + 11 * i] << 8) + rxData[329 + 11 * i]);
-                VW.dstInfo[i].SL = (int)((rxData[330 + 11 * i] << 8) + rxData[331 + 11 * i]);
-                VW.dstInfo[i].SR = (int)((rxData[332 + 11 * i] << 8) + rxData[333 + 11 * i]);
+                VW.dstInfo[i].divX = rxData[323 + 11 * i];
+                VW.dstInfo[i].divY = rxData[324 + 11 * i];
+                VW.dstInfo[i].divS = rxData[325 + 11 * i];
+                VW.dstInfo[i].SU = (rxData[326 + 11 * i] << 8) + rxData[327 + 11 * i];
+                VW.dstInfo[i].SD = (rxData[328 + 11 * i] << 8) + rxData[329 + 11 * i];
+                VW.dstInfo[i].SL = (rxData[330 + 11 * i] << 8) + rxData[331 + 11 * i];
+                VW.dstInfo[i].SR = (rxData[332 + 11 * i] << 8) + rxData[333 + 11 * i];
             }
             // Byte 369 holds the mixer audio selection. Only window 0 carries it.
             MvWindow[0].audio = rxData[369];
@@ -527,13 +442,13 @@ namespace SerialCom
                 for (int j = 0; j < 4; j++)
                 {
                     MvPreset[i].MD1[j].src = rxData[432 + j * 15 + 60 * i];
-                    MvPreset[i].MD1[j].posX = (int)(((int)rxData[433 + j * 15 + 60 * i] << 8) + rxData[434 + j * 15 + 60 * i]);
-                    MvPreset[i].MD1[j].posY = (int)(((int)rxData[435 + j * 15 + 60 * i] << 8) + rxData[436 + j * 15 + 60 * i]);
-                    MvPreset[i].MD1[j].posW = (int)(((int)rxData[437 + j * 15 + 60 * i] << 8) + rxData[438 + j * 15 + 60 * i]);
-                    MvPreset[i].MD1[j].posH = (int)(((int)rxData[439 + j * 15 + 60 * i] << 8) + rxData[440 + j * 15 + 60 * i]);
-                    MvPreset[i].MD1[j].brEnable = ((int)rxData[441 + j * 15 + 60 * i] > 0) ? true : false;
-                    MvPreset[i].MD1[j].brThickness = (byte)rxData[442 + j * 15 + 60 * i];
-                    MvPreset[i].MD1[j].brColor = Color.FromArgb((int)rxData[443 + j * 15 + 60 * i], (int)rxData[444 + j * 15 + 60 * i], (int)rxData[445 + j * 15 + 60 * i]);
+                    MvPreset[i].MD1[j].posX = (rxData[433 + j * 15 + 60 * i] << 8) + rxData[434 + j * 15 + 60 * i];
+                    MvPreset[i].MD1[j].posY = (rxData[435 + j * 15 + 60 * i] << 8) + rxData[436 + j * 15 + 60 * i];
+                    MvPreset[i].MD1[j].posW = (rxData[437 + j * 15 + 60 * i] << 8) + rxData[438 + j * 15 + 60 * i];
+                    MvPreset[i].MD1[j].posH = (rxData[439 + j * 15 + 60 * i] << 8) + rxData[440 + j * 15 + 60 * i];
+                    MvPreset[i].MD1[j].brEnable = (rxData[441 + j * 15 + 60 * i] > 0) ? true : false;
+                    MvPreset[i].MD1[j].brThickness = rxData[442 + j * 15 + 60 * i];
+                    MvPreset[i].MD1[j].brColor = Color.FromArgb(rxData[443 + j * 15 + 60 * i], rxData[444 + j * 15 + 60 * i], rxData[445 + j * 15 + 60 * i]);
                     MvPreset[i].MD1[j].layer = rxData[446 + j * 15 + 60 * i];
                 }
             }
@@ -547,13 +462,13 @@ namespace SerialCom
                 for (int j = 0; j < 4; j++)
                 {
                     VwPreset[i].dstInfo[j].src = rxData[912 + 45 * i];
-                    VwPreset[i].dstInfo[j].divX = (byte)rxData[913 + j * 11 + 45 * i];
-                    VwPreset[i].dstInfo[j].divY = (byte)rxData[914 + j * 11 + 45 * i];
-                    VwPreset[i].dstInfo[j].divS = (byte)rxData[915 + j * 11 + 45 * i];
-                    VwPreset[i].dstInfo[j].SU = (int)((rxData[916 + j * 11 + 45 * i] << 8) + rxData[917 + j * 11 + 45 * i]);
-                    VwPreset[i].dstInfo[j].SD = (int)((rxData[918 + j * 11 + 45 * i] << 8) + rxData[919 + j * 11 + 45 * i]);
-                    VwPreset[i].dstInfo[j].SL = (int)((rxData[920 + j * 11 + 45 * i] << 8) + rxData[921 + j * 11 + 45 * i]);
-                    VwPreset[i].dstInfo[j].SR = (int)((rxData[922 + j * 11 + 45 * i] << 8) + rxData[923 + j * 11 + 45 * i]);
+                    VwPreset[i].dstInfo[j].divX = rxData[913 + j * 11 + 45 * i];
+                    VwPreset[i].dstInfo[j].divY = rxData[914 + j * 11 + 45 * i];
+                    VwPreset[i].dstInfo[j].divS = rxData[915 + j * 11 + 45 * i];
+                    VwPreset[i].dstInfo[j].SU = (rxData[916 + j * 11 + 45 * i] << 8) + rxData[917 + j * 11 + 45 * i];
+                    VwPreset[i].dstInfo[j].SD = (rxData[918 + j * 11 + 45 * i] << 8) + rxData[919 + j * 11 + 45 * i];
+                    VwPreset[i].dstInfo[j].SL = (rxData[920 + j * 11 + 45 * i] << 8) + rxData[921 + j * 11 + 45 * i];
+                    VwPreset[i].dstInfo[j].SR = (rxData[922 + j * 11 + 45 * i] << 8) + rxData[923 + j * 11 + 45 * i];
                 }
             }
 
@@ -672,7 +587,7 @@ namespace SerialCom
             // HDCP values 0 to 3 map to follow, on, on (second option) and off. A larger value
             // leaves all four buttons unchecked.
             if (Matrix[index].hdcp <= 3)
-                isHdcpChecked[(int)Matrix[index].hdcp] = true;
+                isHdcpChecked[Matrix[index].hdcp] = true;
 
             HDCP_Follow.Checked = isHdcpChecked[0];
             HDCP_On.Checked = isHdcpChecked[1];
@@ -732,7 +647,7 @@ namespace SerialCom
             // Sources 0 to 3 select inputs 1 to 4. Any larger value clears every button for that
             // output.
             if (Matrix[0].src <= 3)
-                isSourceChecked[(int)Matrix[0].src] = true;
+                isSourceChecked[Matrix[0].src] = true;
             O1I1.Checked = isSourceChecked[0];
             O1I2.Checked = isSourceChecked[1];
             O1I3.Checked = isSourceChecked[2];
@@ -742,7 +657,7 @@ namespace SerialCom
             // over to the next.
             for (int i = 0; i < 4; i++) isSourceChecked[i] = false;
             if (Matrix[1].src <= 3)
-                isSourceChecked[(int)Matrix[1].src] = true;
+                isSourceChecked[Matrix[1].src] = true;
 
             O2I1.Checked = isSourceChecked[0];
             O2I2.Checked = isSourceChecked[1];
@@ -751,7 +666,7 @@ namespace SerialCom
         
             for (int i = 0; i < 4; i++) isSourceChecked[i] = false;
             if (Matrix[2].src <= 3)
-                isSourceChecked[(int)Matrix[2].src] = true;
+                isSourceChecked[Matrix[2].src] = true;
             O3I1.Checked = isSourceChecked[0];
             O3I2.Checked = isSourceChecked[1];
             O3I3.Checked = isSourceChecked[2];
@@ -759,7 +674,7 @@ namespace SerialCom
 
             for (int i = 0; i < 4; i++) isSourceChecked[i] = false;
             if (Matrix[3].src <= 3)
-                isSourceChecked[(int)Matrix[3].src] = true;
+                isSourceChecked[Matrix[3].src] = true;
             O4I1.Checked = isSourceChecked[0];
             O4I2.Checked = isSourceChecked[1];
             O4I3.Checked = isSourceChecked[2];
@@ -822,7 +737,7 @@ namespace SerialCom
             }
             else
             {
-                CB_EXT_AudioPath.SelectedIndex = (int)dev.extAudioPath;
+                CB_EXT_AudioPath.SelectedIndex = dev.extAudioPath;
             }
 
             result = Matrix[0].mute & 2;
@@ -947,10 +862,10 @@ namespace SerialCom
                     Matrix[i].edid = 0;
                 }
             }
-            EDID_RX1.SelectedIndex = (int)Matrix[0].edid;
-            EDID_RX2.SelectedIndex = (int)Matrix[1].edid;
-            EDID_RX3.SelectedIndex = (int)Matrix[2].edid;
-            EDID_RX4.SelectedIndex = (int)Matrix[3].edid;
+            EDID_RX1.SelectedIndex = Matrix[0].edid;
+            EDID_RX2.SelectedIndex = Matrix[1].edid;
+            EDID_RX3.SelectedIndex = Matrix[2].edid;
+            EDID_RX4.SelectedIndex = Matrix[3].edid;
         }
 
         private void updateMultiviewGUI()
@@ -969,10 +884,10 @@ namespace SerialCom
 
         private void update_EDID_GUI()
         {
-            EDID_RX1.SelectedIndex = (int)Matrix[0].edid;
-            EDID_RX2.SelectedIndex = (int)Matrix[1].edid;
-            EDID_RX3.SelectedIndex = (int)Matrix[2].edid;
-            EDID_RX4.SelectedIndex = (int)Matrix[3].edid;
+            EDID_RX1.SelectedIndex = Matrix[0].edid;
+            EDID_RX2.SelectedIndex = Matrix[1].edid;
+            EDID_RX3.SelectedIndex = Matrix[2].edid;
+            EDID_RX4.SelectedIndex = Matrix[3].edid;
         }
 
         private void update_RX_HDCP_GUI()

@@ -1095,7 +1095,7 @@ namespace SerialCom
 			
 			// Focus 0 is valid, so the early return is skipped and the layout update runs.
 			forceWind = 0;
-			PIP_defaultLayoutDisplay((int)multiviewMode, (int)forceWind);
+			PIP_defaultLayoutDisplay(multiviewMode, forceWind);
 			// Blocks the UI thread for 3 s after the update.
 			System.Threading.Thread.Sleep(3000);			
 			
