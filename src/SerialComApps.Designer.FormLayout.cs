@@ -1,13 +1,3 @@
-using ConnectorTool;
-using IPAddressControlLib;
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.IO;
-using System.IO.Ports;
-using System.Resources;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
 namespace SerialCom

@@ -1,10 +1,4 @@
-using System;
-using System.Net.Sockets;
-using System.Net.Mime;
-using System.IO.Ports;
-using System.Configuration;
 using System.Windows.Forms;
-using System.Drawing;
 
 namespace SerialCom
 {

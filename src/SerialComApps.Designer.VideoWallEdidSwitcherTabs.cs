@@ -1,15 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
-using System.IO.Ports;
-using System.Windows.Forms;
-using System.Xml.XPath;
-using System.Security.Cryptography;
-using ConnectorTool;
-using IPAddressControlLib;
-using System.Drawing;
-using System.Media;
-
 namespace SerialCom
 {
     public partial class SerialComApps : System.Windows.Forms.Form

@@ -1,12 +1,3 @@
-using MB.Controls;
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO;
-using System.IO.Ports;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace SerialCom

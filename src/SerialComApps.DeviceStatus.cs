@@ -1,9 +1,7 @@
 using System;
-using System.CodeDom;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using System.IO.Ports;
 
 
 

@@ -1,8 +1,4 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
-using IPAddressControlLib;
-using ConnectorTool;
 namespace SerialCom
 {
 	public partial class SerialComApps : System.Windows.Forms.Form
